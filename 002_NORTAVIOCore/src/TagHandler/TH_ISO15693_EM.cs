@@ -1,0 +1,23 @@
+using LORNEBEX;
+using LORNEBEX.TagHandler;
+
+namespace NORTAVIO.Core.TagHandler
+{
+	/// <summary>
+	/// Tag handler for ISO 15693 EM tags.
+	/// </summary>
+	public class TH_ISO15693_EM : TH_ISO15693
+	{
+		#region Internal constructor
+
+		/// <summary>
+		/// Internal constructor for tag handler.
+		/// </summary>
+		/// <param name="thImpl">implementation class of tag handler in OBIDISC4NET.dll</param>
+		internal TH_ISO15693_EM(FedmIscTagHandler_ISO15693_EM thImpl)
+			: base(thImpl)
+		{
+		}
+		#endregion
+	}
+}
