@@ -7,7 +7,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Syncfusion;
-using Syncfusion.Windows.Forms;
 using Syncfusion.Windows.Forms.Chart;
 
   namespace Lettore_NFC {

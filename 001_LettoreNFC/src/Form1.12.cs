@@ -11,8 +11,6 @@ using System.IO.Ports;
 using System.Threading;
 using Timer = System.Timers.Timer;
 using System.Media;
-using NORTAVIO.Core.UniversalTagHandler.DataBlockHandler;
-using Syncfusion.XlsIO;
 using System.Runtime.InteropServices;
 using System.Linq;
 using System.Diagnostics;
@@ -316,7 +314,7 @@ namespace Lettore_NFC
 
 
                     if (st_Name.IndexOf(" ") >= 0 || strText.IndexOf("\0") >= 0)
-                      Program.str_Program_Type = "NFC_EVDARIA";
+                      Program.str_Program_Type = "NFC_TCI";
                     else
                       Program.str_Program_Type = "NFC_Philips";
 
@@ -338,7 +336,7 @@ namespace Lettore_NFC
 
                     if (st_Byte_1.IndexOf(" ") >= 0 || strText.IndexOf("\0") >= 0)
                       Program.str_Program_Type = "NFC_Philips";
-                    else Program.str_Program_Type = "NFC_EVDARIA";
+                    else Program.str_Program_Type = "NFC_TCI";
 
                     #endregion EVDARIA No END/NO NTC/Estended End
                   }
@@ -413,7 +411,7 @@ namespace Lettore_NFC
                   Set_Interface();
                   Write_NFC_Philips();
                 }
-                if (Program.str_Program_Type == "NFC_EVDARIA")
+                if (Program.str_Program_Type == "NFC_TCI")
                 {
                   Set_Interface();
                   Write_NFC_EVDARIA();
@@ -489,16 +487,16 @@ namespace Lettore_NFC
                 NTC_b3_GBL = false;
                 SOFT_START_b7_GBL = false;
 
-                ALO_DALI_Philips_GBL = false;
-                ALO_MIN_DALI_Philips_GBL = false;
-                AOC_DALI_Philips_GBL = false;
-                CLO_DALI_Philips_GBL = false;
-                CORRIDOR_DALI_Philips_GBL = false;
-                DC_EMERGENCY_DALI_Philips_GBL = false;
-                LUMINAIRE_INFO_DALI_Philips_GBL = false;
-                MIN_DIM_LEVEL_DALI_Philips_GBL = false;
-                NTC_DALI_Philips_GBL = false;
-                TOUCH_DIM_DALI_Philips_GBL = false;
+                ALO_DALI_Zentevik_GBL = false;
+                ALO_MIN_DALI_Zentevik_GBL = false;
+                AOC_DALI_Zentevik_GBL = false;
+                CLO_DALI_Zentevik_GBL = false;
+                CORRIDOR_DALI_Zentevik_GBL = false;
+                DC_EMERGENCY_DALI_Zentevik_GBL = false;
+                LUMINAIRE_INFO_DALI_Zentevik_GBL = false;
+                MIN_DIM_LEVEL_DALI_Zentevik_GBL = false;
+                NTC_DALI_Zentevik_GBL = false;
+                TOUCH_DIM_DALI_Zentevik_GBL = false;
 
                 DALI_Capabilities_Readed = false;
 
@@ -1028,7 +1026,7 @@ namespace Lettore_NFC
                     #endregion Philips Program
                   }
 
-                  if (Program.str_Program_Type == "NFC_EVDARIA")
+                  if (Program.str_Program_Type == "NFC_TCI")
                   {
                     #region EVDARIA Program                   
                     Program.Read_or_Write_Error = false;
@@ -1059,7 +1057,7 @@ namespace Lettore_NFC
                     #endregion EVDARIA Program
                   }
 
-                  if (Program.str_Program_Type == "NFC_EVDARIA_ST25")
+                  if (Program.str_Program_Type == "NFC_TCI_ST25")
                   {
                     #region EVDARIA Program                   
                     Program.Read_or_Write_Error = false;

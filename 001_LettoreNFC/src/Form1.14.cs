@@ -9,13 +9,10 @@ using System.Reflection.Emit;
 using System.IO.Ports;
 using System.Data.SqlClient;
 using System.Diagnostics;
-using Syncfusion.Data;
 using Microsoft.Win32;
-using Syncfusion.XlsIO;
 using System.Collections.Generic;
 
 using NORTAVIO;
-using FEDM.Communication;
 
 namespace Lettore_NFC
 {
@@ -652,9 +649,9 @@ namespace Lettore_NFC
 
                                         tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_Dali_Info);
                                         tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_Dali_Info_2);
-                                        tabControl_Interface.TabPages.Remove(NFC_Philips_tabPage_Dali_Extra);
-                                        tabControl_Interface.TabPages.Remove(NFC_Philips_tabPage_Dali_Extra_bis);
-                                        tabControl_Interface.TabPages.Remove(NFC_Philips_tabPage_Dali_Extra_2);
+                                        tabControl_Interface.TabPages.Remove(NFC_Zentevik_tabPage_Dali_Extra);
+                                        tabControl_Interface.TabPages.Remove(NFC_Zentevik_tabPage_Dali_Extra_bis);
+                                        tabControl_Interface.TabPages.Remove(NFC_Zentevik_tabPage_Dali_Extra_2);
 
                                         tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_EDV_10);
                                         tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_MidNight);

@@ -2,7 +2,6 @@ using NORTAVIO;
 using NORTAVIO.Core;
 using Lettore_NFC;
 using Syncfusion.Licensing;
-using Syncfusion.Windows.Forms.Tools;
 using System;
 using System.IO.Ports;
 using System.Text;

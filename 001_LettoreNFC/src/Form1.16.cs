@@ -6,17 +6,6 @@ using System.IO.Ports;
 using System.Text;
 using System.Threading;
 using NORTAVIO.Core;
-using FEDM.Interfaces;
-using BridgeXxxDemo.Samples;
-using BridgeXxxDemo.Services;
-using Leuze.Uhi.BridgeXXX.Api;
-using Leuze.Uhi.BridgeXXX.ConnectionStates;
-using Syncfusion.SfSkinManager;
-using Syncfusion.Windows.Forms;
-using Leuze.Uhi.Api.ConnectionStates;
-using Leuze.Uhi.Api.DTO.Storage;
-using Leuze.Uhi.Api.DTO.Datarecorder;
-using Leuze.Uhi.BridgeXXX.DataTransfer;
 
 namespace Lettore_NFC
 {
@@ -472,16 +461,16 @@ namespace Lettore_NFC
                                                     rowsToFind_HUB[0]["NTC_b3_GBL"] = NTC_b3_GBL;
                                                     rowsToFind_HUB[0]["SOFT_START_b7_GBL"] = SOFT_START_b7_GBL;
 
-                                                    rowsToFind_HUB[0]["ALO_DALI_Philips_GBL"] = ALO_DALI_Philips_GBL;
-                                                    rowsToFind_HUB[0]["ALO_MIN_DALI_Philips_GBL"] = ALO_MIN_DALI_Philips_GBL;
-                                                    rowsToFind_HUB[0]["AOC_DALI_Philips_GBL"] = AOC_DALI_Philips_GBL;
-                                                    rowsToFind_HUB[0]["CLO_DALI_Philips_GBL"] = CLO_DALI_Philips_GBL;
-                                                    rowsToFind_HUB[0]["CORRIDOR_DALI_Philips_GBL"] = CORRIDOR_DALI_Philips_GBL;
-                                                    rowsToFind_HUB[0]["DC_EMERGENCY_DALI_Philips_GBL"] = DC_EMERGENCY_DALI_Philips_GBL;
-                                                    rowsToFind_HUB[0]["LUMINAIRE_INFO_DALI_Philips_GBL"] = LUMINAIRE_INFO_DALI_Philips_GBL;
-                                                    rowsToFind_HUB[0]["MIN_DIM_LEVEL_DALI_Philips_GBL"] = MIN_DIM_LEVEL_DALI_Philips_GBL;
-                                                    rowsToFind_HUB[0]["NTC_DALI_Philips_GBL"] = NTC_DALI_Philips_GBL;
-                                                    rowsToFind_HUB[0]["TOUCH_DIM_DALI_Philips_GBL"] = TOUCH_DIM_DALI_Philips_GBL;
+                                                    rowsToFind_HUB[0]["ALO_DALI_Philips_GBL"] = ALO_DALI_Zentevik_GBL;
+                                                    rowsToFind_HUB[0]["ALO_MIN_DALI_Philips_GBL"] = ALO_MIN_DALI_Zentevik_GBL;
+                                                    rowsToFind_HUB[0]["AOC_DALI_Philips_GBL"] = AOC_DALI_Zentevik_GBL;
+                                                    rowsToFind_HUB[0]["CLO_DALI_Philips_GBL"] = CLO_DALI_Zentevik_GBL;
+                                                    rowsToFind_HUB[0]["CORRIDOR_DALI_Philips_GBL"] = CORRIDOR_DALI_Zentevik_GBL;
+                                                    rowsToFind_HUB[0]["DC_EMERGENCY_DALI_Philips_GBL"] = DC_EMERGENCY_DALI_Zentevik_GBL;
+                                                    rowsToFind_HUB[0]["LUMINAIRE_INFO_DALI_Philips_GBL"] = LUMINAIRE_INFO_DALI_Zentevik_GBL;
+                                                    rowsToFind_HUB[0]["MIN_DIM_LEVEL_DALI_Philips_GBL"] = MIN_DIM_LEVEL_DALI_Zentevik_GBL;
+                                                    rowsToFind_HUB[0]["NTC_DALI_Philips_GBL"] = NTC_DALI_Zentevik_GBL;
+                                                    rowsToFind_HUB[0]["TOUCH_DIM_DALI_Philips_GBL"] = TOUCH_DIM_DALI_Zentevik_GBL;
 
                                                     rowsToFind_HUB[0]["DALI_AOC_MIN_GBL"] = DALI_AOC_MIN_GBL;
                                                     rowsToFind_HUB[0]["DALI_AOC_MAX_GBL"] = DALI_AOC_MAX_GBL;
@@ -547,16 +536,16 @@ namespace Lettore_NFC
                                             rowNew_HUB["NTC_b3_GBL"] = NTC_b3_GBL;
                                             rowNew_HUB["SOFT_START_b7_GBL"] = SOFT_START_b7_GBL;
 
-                                            rowNew_HUB["ALO_DALI_Philips_GBL"] = ALO_DALI_Philips_GBL;
-                                            rowNew_HUB["ALO_MIN_DALI_Philips_GBL"] = ALO_MIN_DALI_Philips_GBL;
-                                            rowNew_HUB["AOC_DALI_Philips_GBL"] = AOC_DALI_Philips_GBL;
-                                            rowNew_HUB["CLO_DALI_Philips_GBL"] = CLO_DALI_Philips_GBL;
-                                            rowNew_HUB["CORRIDOR_DALI_Philips_GBL"] = CORRIDOR_DALI_Philips_GBL;
-                                            rowNew_HUB["DC_EMERGENCY_DALI_Philips_GBL"] = DC_EMERGENCY_DALI_Philips_GBL;
-                                            rowNew_HUB["LUMINAIRE_INFO_DALI_Philips_GBL"] = LUMINAIRE_INFO_DALI_Philips_GBL;
-                                            rowNew_HUB["MIN_DIM_LEVEL_DALI_Philips_GBL"] = MIN_DIM_LEVEL_DALI_Philips_GBL;
-                                            rowNew_HUB["NTC_DALI_Philips_GBL"] = NTC_DALI_Philips_GBL;
-                                            rowNew_HUB["TOUCH_DIM_DALI_Philips_GBL"] = TOUCH_DIM_DALI_Philips_GBL;
+                                            rowNew_HUB["ALO_DALI_Philips_GBL"] = ALO_DALI_Zentevik_GBL;
+                                            rowNew_HUB["ALO_MIN_DALI_Philips_GBL"] = ALO_MIN_DALI_Zentevik_GBL;
+                                            rowNew_HUB["AOC_DALI_Philips_GBL"] = AOC_DALI_Zentevik_GBL;
+                                            rowNew_HUB["CLO_DALI_Philips_GBL"] = CLO_DALI_Zentevik_GBL;
+                                            rowNew_HUB["CORRIDOR_DALI_Philips_GBL"] = CORRIDOR_DALI_Zentevik_GBL;
+                                            rowNew_HUB["DC_EMERGENCY_DALI_Philips_GBL"] = DC_EMERGENCY_DALI_Zentevik_GBL;
+                                            rowNew_HUB["LUMINAIRE_INFO_DALI_Philips_GBL"] = LUMINAIRE_INFO_DALI_Zentevik_GBL;
+                                            rowNew_HUB["MIN_DIM_LEVEL_DALI_Philips_GBL"] = MIN_DIM_LEVEL_DALI_Zentevik_GBL;
+                                            rowNew_HUB["NTC_DALI_Philips_GBL"] = NTC_DALI_Zentevik_GBL;
+                                            rowNew_HUB["TOUCH_DIM_DALI_Philips_GBL"] = TOUCH_DIM_DALI_Zentevik_GBL;
 
                                             rowNew_HUB["DALI_AOC_MIN_GBL"] = DALI_AOC_MIN_GBL;
                                             rowNew_HUB["DALI_AOC_MAX_GBL"] = DALI_AOC_MAX_GBL;

@@ -332,7 +332,7 @@ namespace Lettore_NFC
                 _TabBounds, new StringFormat(_StringFlags)); 
         }
 
-        private void Interface_DALI_Enable(Boolean? bol_Enable_Primary_Cmd, Boolean? bol_Enable_Dali_Cmd)
+        private void Interface_DALI_Enable(Boolean? bol_Enable_Primary_Cmd = true, Boolean? bol_Enable_Dali_Cmd = true)
         {
             if (bol_Enable_Primary_Cmd != null)
             {

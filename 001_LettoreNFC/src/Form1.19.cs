@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Resources;
 using System.Data;
-using Syncfusion.Windows.Forms;
 using System.Data.SqlClient;
 
 namespace Lettore_NFC
@@ -396,7 +395,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_CLO_01_EVDARIA"] != DBNull.Value)
                     {
-                        this.chk_CLO_01_EVDARIA.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_CLO_01_EVDARIA"]);
+                        this.chk_CLO_01_TCI.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_CLO_01_EVDARIA"]);
                     }
                 }
                 catch { }
@@ -404,210 +403,210 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_CLO_Status_EVDARIA"] != DBNull.Value)
                     {
-                        this.chk_CLO_Status_EVDARIA.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_CLO_Status_EVDARIA"]);
+                        this.chk_CLO_Status_TCI.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_CLO_Status_EVDARIA"]);
                     }
                 }
                 catch { }
 
                 try
                 {
-                    this.numericUpDown_CLO_Time_01_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_01_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_01_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_01_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_02_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_02_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_02_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_02_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_03_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_03_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_03_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_03_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_04_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_04_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_04_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_04_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_05_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_05_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_05_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_05_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_06_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_06_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_06_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_06_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_07_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_07_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_07_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_07_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_08_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_08_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_08_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_08_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_09_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_09_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_09_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_09_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_10_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_10_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_10_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_10_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_11_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_11_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_11_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_11_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_12_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_12_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_12_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_12_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_13_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_13_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_13_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_13_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_14_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_14_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_14_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_14_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_15_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_15_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_15_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_15_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_16_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_16_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_16_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_16_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_17_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_17_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_17_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_17_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_18_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_18_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_18_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_18_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_19_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_19_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_19_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_19_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Time_20_EVDARIA.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_20_EVDARIA"]);
+                    this.numericUpDown_CLO_Time_20_TCI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_20_EVDARIA"]);
                 }
                 catch { }
 
                 try
                 {
-                    this.numericUpDown_CLO_Perc_01_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_01_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_01_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_01_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_02_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_02_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_02_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_02_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_03_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_03_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_03_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_03_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_04_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_04_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_04_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_04_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_05_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_05_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_05_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_05_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_06_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_06_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_06_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_06_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_07_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_07_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_07_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_07_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_08_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_08_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_08_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_08_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_09_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_09_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_09_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_09_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_10_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_10_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_10_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_10_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_11_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_11_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_11_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_11_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_12_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_12_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_12_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_12_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_13_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_13_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_13_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_13_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_14_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_14_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_14_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_14_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_15_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_15_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_15_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_15_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_16_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_16_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_16_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_16_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_17_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_17_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_17_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_17_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_18_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_18_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_18_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_18_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_19_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_19_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_19_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_19_EVDARIA"]);
                 }
                 catch { }
                 try
                 {
-                    this.numericUpDown_CLO_Perc_20_EVDARIA.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_20_EVDARIA"]);
+                    this.numericUpDown_CLO_Perc_20_TCI.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_20_EVDARIA"]);
                 }
                 catch { }
 
@@ -1021,10 +1020,10 @@ namespace Lettore_NFC
 
                 try
                 {
-                    this.chk_ALO_EVDARIA.Checked = false;
+                    this.chk_ALO_TCI.Checked = false;
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_ALO_EVDARIA"] != DBNull.Value)
                     {
-                        this.chk_ALO_EVDARIA.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_ALO_EVDARIA"]);
+                        this.chk_ALO_TCI.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_ALO_EVDARIA"]);
                     }
                 }
                 catch { }
@@ -1032,7 +1031,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_ALO_EVDARIA_Status"] != DBNull.Value)
                     {
-                        this.chk_ALO_EVDARIA_Status.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_ALO_EVDARIA_Status"]);
+                        this.chk_ALO_TCI_Status.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_ALO_EVDARIA_Status"]);
                     }
                 }
                 catch { }
@@ -1040,7 +1039,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_ALO_EVDARIA_PercLevel"] != DBNull.Value)
                     {
-                        this.numericUpDown_ALO_EVDARIA_PercLevel.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_ALO_EVDARIA_PercLevel"]);
+                        this.numericUpDown_ALO_TCI_PercLevel.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_ALO_EVDARIA_PercLevel"]);
                     }
                 }
                 catch { }
@@ -1048,7 +1047,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["trackBar_ALO_EVDARIA_PercLevel"] != DBNull.Value)
                     {
-                        this.trackBar_ALO_EVDARIA_PercLevel.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["trackBar_ALO_EVDARIA_PercLevel"]);
+                        this.trackBar_ALO_TCI_PercLevel.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["trackBar_ALO_EVDARIA_PercLevel"]);
                     }
                 }
                 catch { }
@@ -1056,7 +1055,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_ALO_EVDARIA_MIN_PercLevel"] != DBNull.Value)
                     {
-                        this.numericUpDown_ALO_EVDARIA_MIN_PercLevel.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_ALO_EVDARIA_MIN_PercLevel"]);
+                        this.numericUpDown_ALO_TCI_MIN_PercLevel.Value = Convert.ToDecimal(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_ALO_EVDARIA_MIN_PercLevel"]);
                     }
                 }
                 catch { }
@@ -1064,7 +1063,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["trackBar_ALO_EVDARIA_MIN_PercLevel"] != DBNull.Value)
                     {
-                        this.trackBar_ALO_EVDARIA_MIN_PercLevel.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["trackBar_ALO_EVDARIA_MIN_PercLevel"]);
+                        this.trackBar_ALO_TCI_MIN_PercLevel.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["trackBar_ALO_EVDARIA_MIN_PercLevel"]);
                     }
                 }
                 catch { }
@@ -1351,7 +1350,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["ALO_DALI_Philips"] != DBNull.Value)
                     {
-                        this.ALO_DALI_Philips = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["ALO_DALI_Philips"]);
+                        this.ALO_DALI_Zentevik = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["ALO_DALI_Philips"]);
                     }
                 }
                 catch { }
@@ -1359,7 +1358,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["ALO_MIN_DALI_Philips"] != DBNull.Value)
                     {
-                        this.ALO_MIN_DALI_Philips = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["ALO_MIN_DALI_Philips"]);
+                        this.ALO_MIN_DALI_Zentevik = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["ALO_MIN_DALI_Philips"]);
                     }
                 }
                 catch { }
@@ -1367,7 +1366,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["AOC_DALI_Philips"] != DBNull.Value)
                     {
-                        this.AOC_DALI_Philips = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["AOC_DALI_Philips"]);
+                        this.AOC_DALI_Zentevik = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["AOC_DALI_Philips"]);
                     }
                 }
                 catch { }
@@ -1375,7 +1374,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["CLO_DALI_Philips"] != DBNull.Value)
                     {
-                        this.CLO_DALI_Philips = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["CLO_DALI_Philips"]);
+                        this.CLO_DALI_Zentevik = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["CLO_DALI_Philips"]);
                     }
                 }
                 catch { }
@@ -1383,7 +1382,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["CORRIDOR_DALI_Philips"] != DBNull.Value)
                     {
-                        this.CORRIDOR_DALI_Philips = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["CORRIDOR_DALI_Philips"]);
+                        this.CORRIDOR_DALI_Zentevik = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["CORRIDOR_DALI_Philips"]);
                     }
                 }
                 catch { }
@@ -1391,7 +1390,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["DC_EMERGENCY_DALI_Philips"] != DBNull.Value)
                     {
-                        this.DC_EMERGENCY_DALI_Philips = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["DC_EMERGENCY_DALI_Philips"]);
+                        this.DC_EMERGENCY_DALI_Zentevik = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["DC_EMERGENCY_DALI_Philips"]);
                     }
                 }
                 catch { }
@@ -1399,7 +1398,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["LUMINAIRE_INFO_DALI_Philips"] != DBNull.Value)
                     {
-                        this.LUMINAIRE_INFO_DALI_Philips = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["LUMINAIRE_INFO_DALI_Philips"]);
+                        this.LUMINAIRE_INFO_DALI_Zentevik = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["LUMINAIRE_INFO_DALI_Philips"]);
                     }
                 }
                 catch { }
@@ -1407,7 +1406,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["MIN_DIM_LEVEL_DALI_Philips"] != DBNull.Value)
                     {
-                        this.MIN_DIM_LEVEL_DALI_Philips = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["MIN_DIM_LEVEL_DALI_Philips"]);
+                        this.MIN_DIM_LEVEL_DALI_Zentevik = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["MIN_DIM_LEVEL_DALI_Philips"]);
                     }
                 }
                 catch { }
@@ -1415,7 +1414,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["NTC_DALI_Philips"] != DBNull.Value)
                     {
-                        this.NTC_DALI_Philips = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["NTC_DALI_Philips"]);
+                        this.NTC_DALI_Zentevik = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["NTC_DALI_Philips"]);
                     }
                 }
                 catch { }
@@ -1423,7 +1422,7 @@ namespace Lettore_NFC
                 {
                     if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips "] != DBNull.Value)
                     {
-                        this.TOUCH_DIM_DALI_Philips = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips "]);
+                        this.TOUCH_DIM_DALI_Zentevik = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips "]);
                     }
                 }
                 catch { }
@@ -1455,7 +1454,7 @@ namespace Lettore_NFC
 
 
                 Set_Interface();
-                if (Program.str_Program_Type == "NFC_EVDARIA")
+                if (Program.str_Program_Type == "NFC_TCI")
                 {
                     Reader_NFC_EVDARIA_SetInterface();
                 }
@@ -1465,7 +1464,7 @@ namespace Lettore_NFC
                     Reader_NFC_Philips_SetInterface();
                 }
 
-                if (Program.str_Program_Type == "NFC_EVDARIA_ST25")
+                if (Program.str_Program_Type == "NFC_TCI_ST25")
                 {
                     Reader_NFC_EVDARIA_ST25_SetInterface();
                 }

@@ -1,16 +1,6 @@
 using NORTAVIO;
 using NORTAVIO.Core;
-using FEDM.MID;
-using FedmIscNet;
-using FedmIscNet.BrmUq;
-using FedmIscNet.Demo;
-using FedmIscNet.MergeAfi05N;
-using FedmIscNet.TagHandlerAfs_01T;
-using OBIDISC4NET_UNIFIED_API.FEDM;
-using Syncfusion.DataSource.Extensions;
 using Syncfusion.Licensing;
-using Syncfusion.Styles;
-using Syncfusion.XlsIO;
 using System;
 using System.Data.OleDb;
 using System.Drawing;

@@ -13,84 +13,8 @@ namespace Lettore_NFC
     public partial class Form1 : System.Windows.Forms.Form, INotificationListener
     {
 
-        private System.Windows.Forms.NumericUpDown numericUpDown_AOC_MSB;
-        private System.Windows.Forms.CheckBox chk_AOC_01;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_01;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_01;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_02;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_02;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_03;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_03;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_04;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_04;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_05;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_05;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_06;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_06;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_07;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_07;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_08;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_08;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_09;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_09;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_10;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_10;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_11;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_11;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_12;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_12;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_13;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_13;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_14;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_14;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_15;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_15;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_16;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_16;
 
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_10_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_10_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_09_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_09_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_08_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_08_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_07_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_07_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_06_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_06_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_05_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_05_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_04_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_04_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_03_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_03_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_02_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_02_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_01_TCI;
-        private System.Windows.Forms.CheckBox chk_CLO_Status_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_01_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_20_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_20_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_19_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_19_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_18_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_18_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_17_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_17_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_16_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_16_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_15_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_15_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_14_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_14_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_13_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_13_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_12_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_12_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_11_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Time_11_TCI;
 
-        private System.Windows.Forms.Button btn_CLO_Chart;
         private void btn_CLO_Chart_Click(object sender, EventArgs e)
         {
             if (chk_CLO_Status_TCI.Checked == false)
@@ -126,7 +50,7 @@ namespace Lettore_NFC
                 newFrm._tblSource.Rows.Add(new object[] { numericUpDown_CLO_Time_19_TCI.Value, numericUpDown_CLO_Perc_19_TCI.Value, CLO_mA_Control_Single(Convert.ToDecimal(numericUpDown_CLO_Perc_19_TCI.Value)) });
                 newFrm._tblSource.Rows.Add(new object[] { numericUpDown_CLO_Time_20_TCI.Value, numericUpDown_CLO_Perc_20_TCI.Value, CLO_mA_Control_Single(Convert.ToDecimal(numericUpDown_CLO_Perc_20_TCI.Value)) });
                 newFrm.numcaselle = 20;
-                newFrm.str_type_CLO = "TCI";
+                newFrm.str_type_CLO = "EVDARIA";
                 if (chk_AOC_01.Checked == false)
                 {
                     newFrm.dec_AOC = -1;
@@ -236,7 +160,6 @@ namespace Lettore_NFC
         }
 
 
-        private Button btn_CLO_Chart_Signify;
 
         private void btn_CLO_Chart_Signify_EnabledChanged(object sender, EventArgs e)
         {

@@ -1,14 +1,8 @@
 using System.Net.Sockets;
 using System.Windows.Forms;
-using OBIDISC4NET_API;
 using NORTAVIO.Core;
-using Syncfusion.WinForms.DataGrid;
 using System.Data.SqlClient;
 using Syncfusion.Drawing;
-using Syncfusion.SfDataGrid.Exporting;
-using Syncfusion.XlsIO;
-using Syncfusion.WinForms.Core.Interfaces;
-using Syncfusion.Data.Extensions;
 
 
 namespace Lettore_NFC

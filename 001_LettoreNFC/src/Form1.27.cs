@@ -1,19 +1,7 @@
 namespace Lettore_NFC
 {
     using NORTAVIO.Core;
-    using NORTAVIO.Core.DIDHandler.DIDs._Multi_Programmer;
-    using NORTAVIO.Core.DIDHandler.DIDs.LightingControl;
-    using NORTAVIO.Core.DIDHandler.DIDs.NCL_BGW210;
-    using NORTAVIO.Core.DIDHandler.DIDs.SystemControl;
     using NORTAVIO.Core.TagHandler;
-    using FEDM.Plugins.TagHandler.TH_ISO18000_4I;
-    using FEDM.Plugins.TagHandler.TH_ISO18000_7B;
-    using FEDM.Plugins.TagHandler.TH_ISO18000_7B.DIDs.OBAB_ScanGrid;
-    using QUAROTO.FastSystems.FS;
-    using QUAROTO.FastSystems.FS.BUSINESS.Class___UTILITIES;
-    using QUAROTO.GSM.Lib.BYTES_CONVERTER;
-    using OBIDISC4NET_API.FW.Types;
-    using Syncfusion.WinForms.DataGrid;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -21,14 +9,8 @@ namespace Lettore_NFC
     using System.Linq;
     using System.Threading;
     using System.Windows.Forms;
-    using Syncfusion.DataSource.Extensions;
-    using NORTAVIO.Core.Builder;
-    using NORTAVIO.Core.DIDHandler.DIDGroups.TH_ANY;
-    using NORTAVIO.Core.DIDHandler.DIDs;
-    using BELLERIX_Reader;
 
     //BELLERIX
-    using BELLERIX_Reader.BUSINESS___Class__IniFile;
 
     public partial class Form1 : System.Windows.Forms.Form, NORTAVIO.Core.INotificationListener
     {

@@ -9,7 +9,6 @@ using System.Drawing.Drawing2D;
 using System.Resources;
 using System.Net.NetworkInformation;
 
-using OBIDISC4NET;
 
 using NORTAVIO;
 using System.Diagnostics.Eventing.Reader;

@@ -4,34 +4,8 @@
  * hidden step-count selector and a chart button. User edits reach the rest of the form only
  * through the handlers wired here.
  */
-using FEDM.ADS.Services.BELView;
 using NORTAVIO.Core;
 using Microsoft.Win32;
-using LORNEBEX.RFID.ADSServices.BELView;
-using LORNEBEX.RFID.CoreServices;
-using LORNEBEX.RFID.DEVICE.Alien;
-using LORNEBEX.RFID.DEVICE.Base;
-using LORNEBEX.RFID.DEVICE.Base.ADS.BELView;
-using LORNEBEX.RFID.DEVICE.Base.BELView;
-using LORNEBEX.RFID.DEVICE.Base.ExecutionEngine;
-using LORNEBEX.RFID.DEVICE.Base.ExecutionEngine.BELView;
-using LORNEBEX.RFID.DEVICE.Base.IDDevice;
-using LORNEBEX.RFID.DEVICE.Base.IDDevice.BELView;
-using LORNEBEX.RFID.DEVICE.Feig;
-using LORNEBEX.RFID.DEVICE.Impinj;
-using LORNEBEX.RFID.DEVICE.iPico;
-using LORNEBEX.RFID.DEVICE.SmartId_MDS_D200;
-using LORNEBEX.RFID.DEVICE.TagIT;
-using LORNEBEX.RFID.FEDM.applications.helpers.rfid_standards.bel.include.LLRP;
-using LORNEBEX.RFID.FEDM.applications.helpers.rfid_standards.device_profiles.TagIT;
-using LORNEBEX.RFID.Gen2;
-using LORNEBEX.RFID.LRP1.device_profile.BELView;
-using LORNEBEX.RFID.LRP3_HfUltraMode.device_profile.BELView;
-using LORNEBEX.RFID.up_secure_authentication.device_profile.BELView;
-using LORNEBEX.TagIT.device_profile.BELView;
-using LORNEBEXDemoTools.BELViewReader;
-using Syncfusion.BulletGraph.Windows;
-using Syncfusion.Windows.Shared;
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;

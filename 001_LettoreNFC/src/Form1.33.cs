@@ -10,15 +10,7 @@ using NORTAVIO;
 using LORNEBEX;
 using NORTAVIO.Core;
 using System.Xml.Serialization;
-using LORNEBEX.Functions;
-using FEDM.Classes;
 using Syncfusion.Windows.Forms.Chart;
-using Syncfusion.Windows.Forms;
-using Syncfusion.WinForms.DataGrid.Events;
-using Syncfusion.WinForms.DataGrid.Styles;
-using Syncfusion.WinForms.DataGrid;
-using Syncfusion.XlsIO;
-using Syncfusion.Windows.Forms.BulletGraph;
 
 namespace Lettore_NFC
 {

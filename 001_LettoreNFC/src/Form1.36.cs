@@ -11,17 +11,11 @@ namespace Lettore_NFC {
     using System.Resources;
     using System.Windows.Forms;
     using NORTAVIO.Core;
-    using Syncfusion.Windows.Forms;
-    using Syncfusion.Styles;
     using System.Drawing.Printing;
     using Syncfusion.Drawing;
-    using Syncfusion.WinForms.Controls;
-    using Syncfusion.Data;
-    using Syncfusion.WinForms.DataGrid;
     using System.Data.OleDb;
     using Message = System.Windows.Forms.Message;
     using Microsoft.Win32;
-    using Syncfusion.Chart;
     using System.Runtime.InteropServices.ComTypes;
     using System.Data.SqlClient;
 

@@ -1,4 +1,3 @@
-using Syncfusion.WinForms.DataGrid;
 using System.ComponentModel;
 using System.Windows.Forms;
 using NORTAVIO.Core;

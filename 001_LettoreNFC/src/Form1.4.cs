@@ -30,7 +30,7 @@ namespace Lettore_NFC
                             this.tabControl_Interface.TabPages.Remove(item); 
                         } 
                     }
-                    if (this.tabControl_Interface.TabPages.Count <= 0) { this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_AOC); }
+                    if (this.tabControl_Interface.TabPages.Count <= 0) { this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_AOC); }
                 }
 			    catch { }
                 return;
@@ -38,42 +38,42 @@ namespace Lettore_NFC
             // Reset TOTAL
             if (this.tabControl_Interface.TabPages.Count > 0)
             {
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_Dali_Info_Device);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_Dali_AOC);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_Dali_Touch_Dim);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_Dali_Corridor);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_Dali_Prg_2);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_Dali_Prg_3);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_Dali_Info);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_Dali_Info_2);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_Dali_Info_Device);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_Dali_AOC);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_Dali_Touch_Dim);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_Dali_Corridor);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_Dali_Prg_2);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_Dali_Prg_3);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_Dali_Info);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_Dali_Info_2);
                 this.tabControl_Interface.TabPages.Remove(this.NFC_Zentevik_tabPage_Dali_Extra);
                 this.tabControl_Interface.TabPages.Remove(this.NFC_Zentevik_tabPage_Dali_Extra_bis);
                 this.tabControl_Interface.TabPages.Remove(this.NFC_Zentevik_tabPage_Dali_Extra_2);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_EDV_10);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_MidNight);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_Integrated_Bus_Power_Supply);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_VLC);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_ALO_EVDARIA);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_NTC);
-                this.tabControl_Interface.TabPages.Remove(this.NFC_EVDARIA_tabPage_SOFT_START);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_EDV_10);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_MidNight);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_Integrated_Bus_Power_Supply);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_VLC);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_ALO_TCI);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_NTC);
+                this.tabControl_Interface.TabPages.Remove(this.NFC_TCI_tabPage_SOFT_START);
                 this.tabControl_Interface.TabPages.Remove(this.tabPage_Home_GBL);
             }
 
-            if (Program.str_Program_Type == "NFC_Zentevik")
+            if (Program.str_Program_Type == "NFC_Philips")
             {
                 this.lbl_AOC.Text = "AOC Enable/Disable";
                 try
                 {
                     try { this.tabControl_Interface.TabPages.Remove(tabPage_Home_GBL); } catch { }
                     
-                    tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_Info_Device);
-                    tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_AOC);
-                    tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_Touch_Dim);
-                    tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_Corridor);
+                    tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_Info_Device);
+                    tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_AOC);
+                    tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_Touch_Dim);
+                    tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_Corridor);
                     tabControl_Interface.TabPages.Add(this.NFC_Zentevik_tabPage_Dali_Extra_2);
                     tabControl_Interface.TabPages.Add(this.NFC_Zentevik_tabPage_Dali_Extra);
                     tabControl_Interface.TabPages.Add(this.NFC_Zentevik_tabPage_Dali_Extra_bis);
-                    tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_Prg_2);
+                    tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_Prg_2);
                 }
                 catch { }
 
@@ -102,32 +102,32 @@ namespace Lettore_NFC
                 this.lbl_AOC.Text = "AOC Enable/Disable";
             }
 
-            if (Program.str_Program_Type == "NFC_EVDARIA")
+            if (Program.str_Program_Type == "NFC_TCI")
             {
                 this.lbl_AOC.Text = "Dipswitch Enable/Disable";
                 
                 try { 
                     try { this.tabControl_Interface.TabPages.Remove(tabPage_Home_GBL); } catch {  }
                  
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_Info_Device);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_AOC);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_Touch_Dim);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_Corridor);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_Prg_3);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_NTC);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_SOFT_START);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_Prg_2);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_Info);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_Info_2);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_EDV_10);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_MidNight);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_Info_Device);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_AOC);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_Touch_Dim);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_Corridor);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_Prg_3);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_NTC);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_SOFT_START);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_Prg_2);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_Info);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_Info_2);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_EDV_10);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_MidNight);
 
                         if ((!Program.bol_VS_Lighting_Solution) || (Program.str_Global_Management == "DALI"))
                         {
-                            this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Integrated_Bus_Power_Supply);
+                            this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Integrated_Bus_Power_Supply);
                         }
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_VLC);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_ALO_EVDARIA);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_VLC);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_ALO_TCI);
                     this.tabControl_Interface.TabPages.Add(this.NFC_Zentevik_tabPage_Dali_Extra);
                 }
                 catch { }
@@ -158,13 +158,13 @@ namespace Lettore_NFC
                 this.lbl_AOC.Text = "Dipswitch Enable/Disable";
             }
 
-            if (Program.str_Program_Type == "NFC_EVDARIA_ST25")
+            if (Program.str_Program_Type == "NFC_TCI_ST25")
             {
                 this.lbl_AOC.Text = "---";
                 try { 
                     try { this.tabControl_Interface.TabPages.Remove(tabPage_Home_GBL); } catch { }
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_Info_Device);
-                    this.tabControl_Interface.TabPages.Add(this.NFC_EVDARIA_tabPage_Dali_AOC);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_Info_Device);
+                    this.tabControl_Interface.TabPages.Add(this.NFC_TCI_tabPage_Dali_AOC);
                 }
                 catch { }
 
@@ -183,7 +183,7 @@ namespace Lettore_NFC
                 bol_chk_Corridor_06 = false;
                 bol_chk_Corridor_07 = false;
 
-                this.chk_ALO_EVDARIA.Enabled = false;
+                this.chk_ALO_TCI.Enabled = false;
                 this.chk_VLC.Enabled = false;
                 
                 this.txt_Info_Product_Code.Visible = false;
@@ -224,7 +224,7 @@ namespace Lettore_NFC
         {
             if ((Program.bool_Fast_AOC == true) && (Program.int_count_bool_Fast_AOC > 0))
             {
-                Program.str_Program_Type = "NFC_EVDARIA";
+                Program.str_Program_Type = "NFC_TCI";
                 if (Program.str_Host_Type == "TCP") { if (Reader.IPort.IsConnected() == false) { Reader.IPort.ConnectTCP(Program.str_Host_IP, Program.str_Host_Port); } }
                 Program.int_count_bool_Fast_AOC++;
                 return true;
@@ -354,14 +354,14 @@ namespace Lettore_NFC
                                 if (tag.PresentSectorPassword(1, Program.str_Password) == 0)
                                 {
                                     bool_fnc = true;
-                                    Program.str_Program_Type = "NFC_Zentevik";
+                                    Program.str_Program_Type = "NFC_Philips";
                                     textBox_Data.AppendText("TAG ID: " + tag.GetIDD() + Environment.NewLine);
                                     textBox_Data.AppendText("TAG NAME: " + tag.GetManufacturerName() + Environment.NewLine);
                                 }
                                 else
                                 {
                                     bool_fnc = true;
-                                    Program.str_Program_Type = "NFC_EVDARIA";
+                                    Program.str_Program_Type = "NFC_TCI";
                                     textBox_Data.AppendText("TAG ID: " + tag.GetIDD() + Environment.NewLine);
                                     textBox_Data.AppendText("TAG NAME: " + tag.GetManufacturerName() + Environment.NewLine);
                                 }
@@ -377,7 +377,7 @@ namespace Lettore_NFC
                         {
                             textBox_Data.AppendText("TAG ID: " + tag.GetIDD() + Environment.NewLine);
                             textBox_Data.AppendText("TAG NAME: " + tag.GetManufacturerName() + Environment.NewLine);
-                            Program.str_Program_Type = "NFC_EVDARIA_ST25";
+                            Program.str_Program_Type = "NFC_TCI_ST25";
                             bool_fnc = true;
                             return bool_fnc;
                         }

@@ -274,53 +274,53 @@ namespace Lettore_NFC
 
             Interface_DALI_Enable(true, false);
 
-            NFC_EVDARIA_tabPage_Dali_Info_Device = tabControl_Interface.TabPages["tabPage_Dali_Info_Device"];
-            NFC_EVDARIA_tabPage_Dali_AOC = tabControl_Interface.TabPages["tabPage_Dali_AOC"];
-            NFC_EVDARIA_tabPage_Dali_Touch_Dim = tabControl_Interface.TabPages["tabPage_Dali_Touch_Dim"];
-            NFC_EVDARIA_tabPage_Dali_Corridor = tabControl_Interface.TabPages["tabPage_Dali_Corridor"];
-            NFC_EVDARIA_tabPage_Dali_Prg_2 = tabControl_Interface.TabPages["tabPage_Dali_Prg_2"];
-            NFC_EVDARIA_tabPage_Dali_Prg_3 = tabControl_Interface.TabPages["tabPage_Dali_Prg_3"];
-            NFC_EVDARIA_tabPage_Dali_Info = tabControl_Interface.TabPages["tabPage_Dali_Info"];
-            NFC_EVDARIA_tabPage_Dali_Info_2 = tabControl_Interface.TabPages["tabPage_Dali_Info_2"];
-            NFC_Philips_tabPage_Dali_Extra = tabControl_Interface.TabPages["tabPage_Dali_Extra"];
-            NFC_Philips_tabPage_Dali_Extra_bis = tabControl_Interface.TabPages["tabPage_Dali_Extra_bis"];
-            NFC_Philips_tabPage_Dali_Extra_2 = tabControl_Interface.TabPages["tabPage_Dali_Extra_2"];
-            NFC_EVDARIA_tabPage_EDV_10 = tabControl_Interface.TabPages["tabPage_EDV_10"];
+            NFC_TCI_tabPage_Dali_Info_Device = tabControl_Interface.TabPages["tabPage_Dali_Info_Device"];
+            NFC_TCI_tabPage_Dali_AOC = tabControl_Interface.TabPages["tabPage_Dali_AOC"];
+            NFC_TCI_tabPage_Dali_Touch_Dim = tabControl_Interface.TabPages["tabPage_Dali_Touch_Dim"];
+            NFC_TCI_tabPage_Dali_Corridor = tabControl_Interface.TabPages["tabPage_Dali_Corridor"];
+            NFC_TCI_tabPage_Dali_Prg_2 = tabControl_Interface.TabPages["tabPage_Dali_Prg_2"];
+            NFC_TCI_tabPage_Dali_Prg_3 = tabControl_Interface.TabPages["tabPage_Dali_Prg_3"];
+            NFC_TCI_tabPage_Dali_Info = tabControl_Interface.TabPages["tabPage_Dali_Info"];
+            NFC_TCI_tabPage_Dali_Info_2 = tabControl_Interface.TabPages["tabPage_Dali_Info_2"];
+            NFC_Zentevik_tabPage_Dali_Extra = tabControl_Interface.TabPages["tabPage_Dali_Extra"];
+            NFC_Zentevik_tabPage_Dali_Extra_bis = tabControl_Interface.TabPages["tabPage_Dali_Extra_bis"];
+            NFC_Zentevik_tabPage_Dali_Extra_2 = tabControl_Interface.TabPages["tabPage_Dali_Extra_2"];
+            NFC_TCI_tabPage_EDV_10 = tabControl_Interface.TabPages["tabPage_EDV_10"];
 
-            NFC_EVDARIA_tabPage_MidNight = tabControl_Interface.TabPages["tabPage_MidNight"];
+            NFC_TCI_tabPage_MidNight = tabControl_Interface.TabPages["tabPage_MidNight"];
 
-            NFC_EVDARIA_tabPage_Integrated_Bus_Power_Supply = tabControl_Interface.TabPages["tabPage_Integrated_Bus_Power_Supply"];
-            NFC_EVDARIA_tabPage_VLC = tabControl_Interface.TabPages["tabPage_VLC"];
+            NFC_TCI_tabPage_Integrated_Bus_Power_Supply = tabControl_Interface.TabPages["tabPage_Integrated_Bus_Power_Supply"];
+            NFC_TCI_tabPage_VLC = tabControl_Interface.TabPages["tabPage_VLC"];
 
-            NFC_EVDARIA_tabPage_ALO_EVDARIA = tabControl_Interface.TabPages["tabPage_ALO_EVDARIA"];
-            NFC_EVDARIA_tabPage_NTC = tabControl_Interface.TabPages["tabPage_NTC"];
+            NFC_TCI_tabPage_ALO_TCI = tabControl_Interface.TabPages["tabPage_ALO_TCI"];
+            NFC_TCI_tabPage_NTC = tabControl_Interface.TabPages["tabPage_NTC"];
 
-            NFC_EVDARIA_tabPage_SOFT_START = tabControl_Interface.TabPages["tabPage_SOFT_START"];
+            NFC_TCI_tabPage_SOFT_START = tabControl_Interface.TabPages["tabPage_SOFT_START"];
 
             DALI_Tab_Commands = tabControl_Main.TabPages["tab_Main_Commands"];
             Tab_LOG = tabControl_Main.TabPages["tab_Main_LOG"];
 
             tabPage_Home_GBL = tabControl_Interface.TabPages["tabPage_Home"];
 
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_Dali_Info_Device);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_Dali_AOC);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_Dali_Touch_Dim);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_Dali_Corridor);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_Dali_Prg_2);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_Dali_Prg_3);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_Dali_Info);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_Dali_Info_2);
-            tabControl_Interface.TabPages.Remove(NFC_Philips_tabPage_Dali_Extra);
-            tabControl_Interface.TabPages.Remove(NFC_Philips_tabPage_Dali_Extra_bis);
-            tabControl_Interface.TabPages.Remove(NFC_Philips_tabPage_Dali_Extra_2);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_EDV_10);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_Dali_Info_Device);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_Dali_AOC);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_Dali_Touch_Dim);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_Dali_Corridor);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_Dali_Prg_2);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_Dali_Prg_3);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_Dali_Info);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_Dali_Info_2);
+            tabControl_Interface.TabPages.Remove(NFC_Zentevik_tabPage_Dali_Extra);
+            tabControl_Interface.TabPages.Remove(NFC_Zentevik_tabPage_Dali_Extra_bis);
+            tabControl_Interface.TabPages.Remove(NFC_Zentevik_tabPage_Dali_Extra_2);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_EDV_10);
             tabControl_Main.TabPages.Remove(DALI_Tab_Commands);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_MidNight);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_Integrated_Bus_Power_Supply);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_VLC);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_ALO_EVDARIA);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_NTC);
-            tabControl_Interface.TabPages.Remove(NFC_EVDARIA_tabPage_SOFT_START);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_MidNight);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_Integrated_Bus_Power_Supply);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_VLC);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_ALO_TCI);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_NTC);
+            tabControl_Interface.TabPages.Remove(NFC_TCI_tabPage_SOFT_START);
 
             //NFC ENABLE THEN SECTION - INTERFACE - END
 
@@ -719,7 +719,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["chk_CLO_01_EVDARIA"] != System.DBNull.Value)
                                 {
-                                    chk_CLO_01_EVDARIA.Checked = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["chk_CLO_01_EVDARIA"]);
+                                    chk_CLO_01_TCI.Checked = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["chk_CLO_01_EVDARIA"]);
                                 }
                             }
                             catch
@@ -729,7 +729,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["chk_CLO_Status_EVDARIA"] != System.DBNull.Value)
                                 {
-                                    chk_CLO_Status_EVDARIA.Checked = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["chk_CLO_Status_EVDARIA"]);
+                                    chk_CLO_Status_TCI.Checked = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["chk_CLO_Status_EVDARIA"]);
                                 }
                             }
                             catch
@@ -737,22 +737,14 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_01_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_01_EVDARIA"]);
+                                numericUpDown_CLO_Time_01_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_01_EVDARIA"]);
                             }
                             catch
                             {
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_02_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_02_EVDARIA"]);
-                            }
-                            catch
-                            {
-
-                            }
-                            try
-                            {
-                                numericUpDown_CLO_Time_03_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_03_EVDARIA"]);
+                                numericUpDown_CLO_Time_02_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_02_EVDARIA"]);
                             }
                             catch
                             {
@@ -760,7 +752,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_04_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_04_EVDARIA"]);
+                                numericUpDown_CLO_Time_03_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_03_EVDARIA"]);
                             }
                             catch
                             {
@@ -768,7 +760,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_05_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_05_EVDARIA"]);
+                                numericUpDown_CLO_Time_04_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_04_EVDARIA"]);
                             }
                             catch
                             {
@@ -776,7 +768,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_06_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_06_EVDARIA"]);
+                                numericUpDown_CLO_Time_05_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_05_EVDARIA"]);
                             }
                             catch
                             {
@@ -784,7 +776,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_07_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_07_EVDARIA"]);
+                                numericUpDown_CLO_Time_06_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_06_EVDARIA"]);
                             }
                             catch
                             {
@@ -792,7 +784,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_08_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_08_EVDARIA"]);
+                                numericUpDown_CLO_Time_07_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_07_EVDARIA"]);
                             }
                             catch
                             {
@@ -800,7 +792,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_09_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_09_EVDARIA"]);
+                                numericUpDown_CLO_Time_08_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_08_EVDARIA"]);
                             }
                             catch
                             {
@@ -808,7 +800,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_10_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_10_EVDARIA"]);
+                                numericUpDown_CLO_Time_09_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_09_EVDARIA"]);
                             }
                             catch
                             {
@@ -816,7 +808,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_11_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_11_EVDARIA"]);
+                                numericUpDown_CLO_Time_10_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_10_EVDARIA"]);
                             }
                             catch
                             {
@@ -824,7 +816,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_12_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_12_EVDARIA"]);
+                                numericUpDown_CLO_Time_11_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_11_EVDARIA"]);
                             }
                             catch
                             {
@@ -832,7 +824,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_13_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_13_EVDARIA"]);
+                                numericUpDown_CLO_Time_12_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_12_EVDARIA"]);
                             }
                             catch
                             {
@@ -840,7 +832,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_14_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_14_EVDARIA"]);
+                                numericUpDown_CLO_Time_13_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_13_EVDARIA"]);
                             }
                             catch
                             {
@@ -848,7 +840,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_15_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_15_EVDARIA"]);
+                                numericUpDown_CLO_Time_14_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_14_EVDARIA"]);
                             }
                             catch
                             {
@@ -856,7 +848,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_16_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_16_EVDARIA"]);
+                                numericUpDown_CLO_Time_15_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_15_EVDARIA"]);
                             }
                             catch
                             {
@@ -864,7 +856,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_17_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_17_EVDARIA"]);
+                                numericUpDown_CLO_Time_16_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_16_EVDARIA"]);
                             }
                             catch
                             {
@@ -872,7 +864,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_18_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_18_EVDARIA"]);
+                                numericUpDown_CLO_Time_17_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_17_EVDARIA"]);
                             }
                             catch
                             {
@@ -880,7 +872,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_19_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_19_EVDARIA"]);
+                                numericUpDown_CLO_Time_18_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_18_EVDARIA"]);
                             }
                             catch
                             {
@@ -888,7 +880,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Time_20_EVDARIA.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_20_EVDARIA"]);
+                                numericUpDown_CLO_Time_19_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_19_EVDARIA"]);
                             }
                             catch
                             {
@@ -896,7 +888,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_01_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_01_EVDARIA"]);
+                                numericUpDown_CLO_Time_20_TCI.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Time_20_EVDARIA"]);
                             }
                             catch
                             {
@@ -904,7 +896,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_02_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_02_EVDARIA"]);
+                                numericUpDown_CLO_Perc_01_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_01_EVDARIA"]);
                             }
                             catch
                             {
@@ -912,7 +904,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_03_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_03_EVDARIA"]);
+                                numericUpDown_CLO_Perc_02_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_02_EVDARIA"]);
                             }
                             catch
                             {
@@ -920,7 +912,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_04_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_04_EVDARIA"]);
+                                numericUpDown_CLO_Perc_03_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_03_EVDARIA"]);
                             }
                             catch
                             {
@@ -928,7 +920,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_05_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_05_EVDARIA"]);
+                                numericUpDown_CLO_Perc_04_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_04_EVDARIA"]);
                             }
                             catch
                             {
@@ -936,7 +928,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_06_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_06_EVDARIA"]);
+                                numericUpDown_CLO_Perc_05_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_05_EVDARIA"]);
                             }
                             catch
                             {
@@ -944,7 +936,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_07_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_07_EVDARIA"]);
+                                numericUpDown_CLO_Perc_06_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_06_EVDARIA"]);
                             }
                             catch
                             {
@@ -952,7 +944,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_08_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_08_EVDARIA"]);
+                                numericUpDown_CLO_Perc_07_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_07_EVDARIA"]);
                             }
                             catch
                             {
@@ -960,7 +952,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_09_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_09_EVDARIA"]);
+                                numericUpDown_CLO_Perc_08_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_08_EVDARIA"]);
                             }
                             catch
                             {
@@ -968,7 +960,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_10_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_10_EVDARIA"]);
+                                numericUpDown_CLO_Perc_09_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_09_EVDARIA"]);
                             }
                             catch
                             {
@@ -976,7 +968,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_11_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_11_EVDARIA"]);
+                                numericUpDown_CLO_Perc_10_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_10_EVDARIA"]);
                             }
                             catch
                             {
@@ -984,7 +976,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_12_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_12_EVDARIA"]);
+                                numericUpDown_CLO_Perc_11_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_11_EVDARIA"]);
                             }
                             catch
                             {
@@ -992,7 +984,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_13_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_13_EVDARIA"]);
+                                numericUpDown_CLO_Perc_12_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_12_EVDARIA"]);
                             }
                             catch
                             {
@@ -1000,7 +992,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_14_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_14_EVDARIA"]);
+                                numericUpDown_CLO_Perc_13_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_13_EVDARIA"]);
                             }
                             catch
                             {
@@ -1008,7 +1000,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_15_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_15_EVDARIA"]);
+                                numericUpDown_CLO_Perc_14_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_14_EVDARIA"]);
                             }
                             catch
                             {
@@ -1016,7 +1008,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_16_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_16_EVDARIA"]);
+                                numericUpDown_CLO_Perc_15_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_15_EVDARIA"]);
                             }
                             catch
                             {
@@ -1024,7 +1016,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_17_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_17_EVDARIA"]);
+                                numericUpDown_CLO_Perc_16_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_16_EVDARIA"]);
                             }
                             catch
                             {
@@ -1032,7 +1024,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_18_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_18_EVDARIA"]);
+                                numericUpDown_CLO_Perc_17_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_17_EVDARIA"]);
                             }
                             catch
                             {
@@ -1040,7 +1032,7 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_19_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_19_EVDARIA"]);
+                                numericUpDown_CLO_Perc_18_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_18_EVDARIA"]);
                             }
                             catch
                             {
@@ -1048,7 +1040,15 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                numericUpDown_CLO_Perc_20_EVDARIA.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_20_EVDARIA"]);
+                                numericUpDown_CLO_Perc_19_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_19_EVDARIA"]);
+                            }
+                            catch
+                            {
+
+                            }
+                            try
+                            {
+                                numericUpDown_CLO_Perc_20_TCI.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_CLO_Perc_20_EVDARIA"]);
                             }
                             catch
                             {
@@ -1525,10 +1525,10 @@ namespace Lettore_NFC
                             #region ALO_EVDARIA
                             try
                             {
-                                chk_ALO_EVDARIA.Checked = false;
+                                chk_ALO_TCI.Checked = false;
                                 if (DS_Config_Load.Tables[0].Rows[0]["chk_ALO_EVDARIA"] != System.DBNull.Value)
                                 {
-                                    chk_ALO_EVDARIA.Checked = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["chk_ALO_EVDARIA"]);
+                                    chk_ALO_TCI.Checked = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["chk_ALO_EVDARIA"]);
                                 }
                             }
                             catch
@@ -1538,7 +1538,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["chk_ALO_EVDARIA_Status"] != System.DBNull.Value)
                                 {
-                                    chk_ALO_EVDARIA_Status.Checked = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["chk_ALO_EVDARIA_Status"]);
+                                    chk_ALO_TCI_Status.Checked = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["chk_ALO_EVDARIA_Status"]);
                                 }
                             }
                             catch
@@ -1548,7 +1548,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["numericUpDown_ALO_EVDARIA_PercLevel"] != System.DBNull.Value)
                                 {
-                                    numericUpDown_ALO_EVDARIA_PercLevel.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_ALO_EVDARIA_PercLevel"]);
+                                    numericUpDown_ALO_TCI_PercLevel.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_ALO_EVDARIA_PercLevel"]);
                                 }
                             }
                             catch
@@ -1558,7 +1558,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["trackBar_ALO_EVDARIA_PercLevel"] != System.DBNull.Value)
                                 {
-                                    trackBar_ALO_EVDARIA_PercLevel.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["trackBar_ALO_EVDARIA_PercLevel"]);
+                                    trackBar_ALO_TCI_PercLevel.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["trackBar_ALO_EVDARIA_PercLevel"]);
                                 }
                             }
                             catch
@@ -1568,7 +1568,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["numericUpDown_ALO_EVDARIA_MIN_PercLevel"] != System.DBNull.Value)
                                 {
-                                    numericUpDown_ALO_EVDARIA_MIN_PercLevel.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_ALO_EVDARIA_MIN_PercLevel"]);
+                                    numericUpDown_ALO_TCI_MIN_PercLevel.Value = Convert.ToDecimal(DS_Config_Load.Tables[0].Rows[0]["numericUpDown_ALO_EVDARIA_MIN_PercLevel"]);
                                 }
                             }
                             catch
@@ -1578,7 +1578,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["trackBar_ALO_EVDARIA_MIN_PercLevel"] != System.DBNull.Value)
                                 {
-                                    trackBar_ALO_EVDARIA_MIN_PercLevel.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["trackBar_ALO_EVDARIA_MIN_PercLevel"]);
+                                    trackBar_ALO_TCI_MIN_PercLevel.Value = Convert.ToInt32(DS_Config_Load.Tables[0].Rows[0]["trackBar_ALO_EVDARIA_MIN_PercLevel"]);
                                 }
                             }
                             catch
@@ -1911,7 +1911,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["ALO_DALI_Philips"] != System.DBNull.Value)
                                 {
-                                    ALO_DALI_Philips = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["ALO_DALI_Philips"]);
+                                    ALO_DALI_Zentevik = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["ALO_DALI_Philips"]);
                                 }
                             }
                             catch
@@ -1921,7 +1921,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["ALO_MIN_DALI_Philips"] != System.DBNull.Value)
                                 {
-                                    ALO_MIN_DALI_Philips = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["ALO_MIN_DALI_Philips"]);
+                                    ALO_MIN_DALI_Zentevik = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["ALO_MIN_DALI_Philips"]);
                                 }
                             }
                             catch
@@ -1931,7 +1931,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["AOC_DALI_Philips"] != System.DBNull.Value)
                                 {
-                                    AOC_DALI_Philips = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["AOC_DALI_Philips"]);
+                                    AOC_DALI_Zentevik = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["AOC_DALI_Philips"]);
                                 }
                             }
                             catch
@@ -1941,7 +1941,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["CLO_DALI_Philips"] != System.DBNull.Value)
                                 {
-                                    CLO_DALI_Philips = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["CLO_DALI_Philips"]);
+                                    CLO_DALI_Zentevik = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["CLO_DALI_Philips"]);
                                 }
                             }
                             catch
@@ -1951,7 +1951,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["CORRIDOR_DALI_Philips"] != System.DBNull.Value)
                                 {
-                                    CORRIDOR_DALI_Philips = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["CORRIDOR_DALI_Philips"]);
+                                    CORRIDOR_DALI_Zentevik = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["CORRIDOR_DALI_Philips"]);
                                 }
                             }
                             catch
@@ -1961,7 +1961,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["DC_EMERGENCY_DALI_Philips"] != System.DBNull.Value)
                                 {
-                                    DC_EMERGENCY_DALI_Philips = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["DC_EMERGENCY_DALI_Philips"]);
+                                    DC_EMERGENCY_DALI_Zentevik = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["DC_EMERGENCY_DALI_Philips"]);
                                 }
                             }
                             catch
@@ -1971,7 +1971,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["LUMINAIRE_INFO_DALI_Philips"] != System.DBNull.Value)
                                 {
-                                    LUMINAIRE_INFO_DALI_Philips = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["LUMINAIRE_INFO_DALI_Philips"]);
+                                    LUMINAIRE_INFO_DALI_Zentevik = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["LUMINAIRE_INFO_DALI_Philips"]);
                                 }
                             }
                             catch
@@ -1981,7 +1981,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["MIN_DIM_LEVEL_DALI_Philips"] != System.DBNull.Value)
                                 {
-                                    MIN_DIM_LEVEL_DALI_Philips = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["MIN_DIM_LEVEL_DALI_Philips"]);
+                                    MIN_DIM_LEVEL_DALI_Zentevik = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["MIN_DIM_LEVEL_DALI_Philips"]);
                                 }
                             }
                             catch
@@ -1991,7 +1991,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["NTC_DALI_Philips"] != System.DBNull.Value)
                                 {
-                                    NTC_DALI_Philips = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["NTC_DALI_Philips"]);
+                                    NTC_DALI_Zentevik = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["NTC_DALI_Philips"]);
                                 }
                             }
                             catch
@@ -2001,7 +2001,7 @@ namespace Lettore_NFC
                             {
                                 if (DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips "] != System.DBNull.Value)
                                 {
-                                    TOUCH_DIM_DALI_Philips = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips "]);
+                                    TOUCH_DIM_DALI_Zentevik = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips "]);
                                 }
                             }
                             catch

@@ -1,7 +1,5 @@
 using NORTAVIO.Core;
-using FEDM.Service;
 using LORNEBEX;
-using LORNEBEX.Common;
 using System;
 using System.IO;
 using System.Media;
@@ -606,57 +604,6 @@ namespace Lettore_NFC
             }
             txt_Dev50_Luminaire_identification.Enabled = false;
         }
-        private TextBox textBox_Data;
-        private NumericUpDown numericUpDown_AOC_MSB;
-        private TrackBar trackBar_TouchDim_LightLevel;
-        private NumericUpDown numericUpDown_TouchDim_LightLevel;
-        private Label lbl_AOC;
-        private CheckBox chk_AOC_DIPSWITCH_WRITE;
-        private CheckBox chk_Dipswitch_Dali_Push;
-        private CheckBox chk_Dipswitch_Toggle_Limit;
-        private TrackBar trackBar_Corridor_LevelNormal;
-        private NumericUpDown numericUpDown_Corridor_LevelNormal;
-        private TrackBar trackBar_Corridor_LevelBackGround;
-        private NumericUpDown numericUpDown_Corridor_LevelBackGround;
-        private NumericUpDown numericUpDown_Corridor_Fade;
-        private CheckBox chk_NoChange_LightLevel;
-        private NumericUpDown numericUpDown_Corridor_Delay;
-        private CheckBox chk_Infinitive;
-        private CheckBox chk_Never;
-        private NumericUpDown numericUpDown_Corridor_Function;
-        private NumericUpDown numericUpDown_Corridor_DelayStarting;
-        private CheckBox chk_Enable_Corridor;
-        private CheckBox chk_AOC_01;
-        private CheckBox chk_Touch_01;
-        private CheckBox chk_Corridor_01;
-        private CheckBox chk_Dev50_01;
-        private CheckBox chk_OEM_Identification_number_No_Value;
-        private TextBox numericUpDown_Dev50_OEM_GTIN;
-        private TextBox txt_Dev50_Content_Format_ID;
-        private CheckBox chk_Dev50_Luminaire_year_of_manufacture_No_Value;
-        private NumericUpDown numericUpDown_Dev50_Luminaire_year_of_manufacture;
-        private CheckBox chk_Dev50_Luminaire_week_of_manufacture_No_Value;
-        private NumericUpDown numericUpDown_Dev50_Luminaire_week_of_manufacture;
-        private CheckBox chk_Dev50_Nominal_Input_Power_No_Value;
-        private NumericUpDown numericUpDown_Dev50_Nominal_Input_Power;
-        private CheckBox chk_Dev50_Power_at_mimimum_dim_level_No_Value;
-        private NumericUpDown numericUpDown_Dev50_Power_at_mimimum_dim_level;
-        private CheckBox chk_Dev50_Nominal_Minimum_AC_No_Value;
-        private NumericUpDown numericUpDown_Dev50_Nominal_Minimum_AC;
-        private CheckBox chk_Dev50_Nominal_Maximum_AC_No_Value;
-        private NumericUpDown numericUpDown_Dev50_Nominal_Maximum_AC;
-        private CheckBox chk_Dev50_Nominal_light_output_No_Value;
-        private NumericUpDown numericUpDown_Dev50_Nominal_light_output;
-        private CheckBox chk_Dev50_CRI_No_Value;
-        private NumericUpDown numericUpDown_Dev50_CRI;
-        private CheckBox chk_Dev50_CCT_No_Value;
-        private NumericUpDown numericUpDown_Dev50_CCT;
-        private TextBox txt_Dev50_Luminaire_color;
-        private CheckBox chk_Dev50_Light_Distribution_Type_No_Value;
-        private NumericUpDown numericUpDown_Dev50_Light_Distribution_Type;
-        private TextBox txt_Dev50_Luminaire_identification;
-        private TextBox numericUpDown_Dev50_OEM_Identification_number;
-        private TrackBar trackBar_AOC;
         public bool bol_chk_Dev50_01; // Enable
         public bool bol_chk_Dev50_02; // OEM_Identification_number
         public bool bol_chk_Dev50_03; // Content_Format_ID

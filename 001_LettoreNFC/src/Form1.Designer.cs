@@ -6,11 +6,6 @@ namespace Lettore_NFC
     partial class Form1
     {
         /// <summary>
-        /// Variabile di progettazione necessaria.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-        
-        /// <summary>
         /// Pulire le risorse in uso.
         /// </summary>
         /// <param name="disposing">ha valore true se le risorse gestite devono essere eliminate, false in caso contrario.</param>
@@ -22,47 +17,6 @@ namespace Lettore_NFC
             }
             base.Dispose(disposing);
         }
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_10_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_09_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_08_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_07_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_06_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_05_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_04_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_03_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_02_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_01_TCI;
-        private System.Windows.Forms.CheckBox chk_CLO_Status_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_20_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_19_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_18_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_17_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_16_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_15_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_14_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_13_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_12_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_11_TCI;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_10_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_09_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_08_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_07_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_06_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_05_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_04_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_03_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_02_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_01_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_20_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_19_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_18_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_17_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_16_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_15_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_14_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_13_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_12_TCI_bis;
-        private System.Windows.Forms.NumericUpDown numericUpDown_CLO_Perc_11_TCI_bis;
         private void button5_Click(object sender, System.EventArgs e)
         {
             MessageBox.Show(Convert.ToString(5, 2).PadLeft(5, '0'));

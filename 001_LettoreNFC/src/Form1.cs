@@ -35,7 +35,7 @@ namespace Lettore_NFC
 
         //Conteggio Device Programmati
         private int int_Count_Device_Programmed;
-        private short int_Count_Check_Device_Programmed;
+        private int int_Count_Check_Device_Programmed;
         private bool bol_error_Port_Dali;
 
         //DALI Stuffs

@@ -45,17 +45,17 @@ namespace NORTAVIO.Core {
 		/* internal used only by Library                                     */
 
 
-		internal FeException(LORNEBEX.FedmException e)
+		internal FeException(LORNEBEX.FedmException e) : base(Misc_MC.GetErrorText(e.Errorcode))
 		{
 			this.errorCode = e.Errorcode;
 		}
 
-		internal FeException(LORNEBEX.FePortDriverException e)
+		internal FeException(LORNEBEX.FePortDriverException e) : base(Misc_MC.GetErrorText(e.ErrorCode))
 		{
 			this.errorCode = e.ErrorCode;
 		}
 
-		internal FeException(LORNEBEX.FeReaderDriverException e)
+		internal FeException(LORNEBEX.FeReaderDriverException e) : base(Misc_MC.GetErrorText(e.Errorcode))
 		{
 			this.errorCode = e.Errorcode;
 		}

@@ -921,7 +921,7 @@ namespace NORTAVIO.Core
         public const UInt32 LOGGING_WITH_PROTOCOLS = 0x00020000;
 
         private LORNEBEX.FedmIscReader m_Reader = null;
-        private FedmFwUpdModule_MC m_FwUpdModule = null;
+        private NortavioFwUpdModule_MC m_FwUpdModule = null;
         private IFwUpdListener m_Listener = null;
         private FwUpdMessageDelegate fwUpdDelegate = null;
 
@@ -930,7 +930,7 @@ namespace NORTAVIO.Core
         internal IFwUpdGroup(LORNEBEX.FedmIscReader reader)
         {
             this.m_Reader = reader;
-            this.m_FwUpdModule = new FedmFwUpdModule_MC(reader.GetHandle());
+            this.m_FwUpdModule = new NortavioFwUpdModule_MC(reader.GetHandle());
 
             if (this.m_FwUpdModule == null)
             {

@@ -207,7 +207,7 @@ namespace NORTAVIO.Core
             HmTableItem item = null;
             try
             {
-                LORNEBEX.FedmIsoTableItem tabItem = (LORNEBEX.FedmIsoTableItem)m_Reader.GetTableItem(HM_TABLE, index);
+                LORNEBEX.FedmIsoTableItem tabItem = (LORNEBEX.FedmIsoTableItem)m_Reader.GetTableItem(index, HM_TABLE);
                 if (tabItem != null)
                 {
                     item = new HmTableItem(tabItem);

@@ -1033,7 +1033,7 @@ namespace Syncfusion.WinForms.SmithChart
 
 			RenderingMode mode = this.SmithChart.RightToLeft == RightToLeft.Yes ? this.SmithChart.InternalRenderingType : this.SmithChart.RenderingMode;
 
-			bool isRightToLeft = mode == RenderingMode.LeftToRight;
+			bool isRightToLeft = mode == RenderingMode.Impedance;
 			float drawingAreaDiameter = this.SmithChart.AreaRadius * 2;
 
 			float resturnedX = (float)Math.Round(x, 3);

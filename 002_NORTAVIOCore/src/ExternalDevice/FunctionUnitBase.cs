@@ -16,7 +16,7 @@ namespace NORTAVIO.Core.ExternalDevice
 
         private ReaderModule m_Reader                        = null;
         private Dictionary<uint, FunctionUnitBase> m_ChildList = new Dictionary<uint, FunctionUnitBase>();
-        protected LORNEBEX.FedmIscFunctionUnit m_FuImpl = null;
+        protected LORNEBEX.NORTAVIO_ISCFunctionUnit_MC m_FuImpl = null;
         protected uint m_CascadeLevel = 1;
 
         // used by FedmIscReader only for creating Function Unit Instances
@@ -25,7 +25,7 @@ namespace NORTAVIO.Core.ExternalDevice
             try
             {
                 m_Reader = Reader;
-                m_FuImpl = new LORNEBEX.FedmIscFunctionUnit(Reader.GetReaderImpl(), (int)type);
+                m_FuImpl = new LORNEBEX.NORTAVIO_ISCFunctionUnit_MC(Reader.GetReaderImpl(), (int)type);
                 m_CascadeLevel = cascadeLevel;
                 return;
             }

@@ -72,5 +72,27 @@ namespace NORTAVIO.Core
 			retTemp = (string)r;
 			return retTemp;
 		}
+
+		public unsafe static string GetErrorText(int iErrorCode)
+		{
+			string r = null;
+			string retTemp;
+			sbyte* aRet;
+			aRet = UnsafeNativeMethods.NORTAVIO_LIB_GetErrorText(iErrorCode);
+			r = (string)(new string(aRet));
+			retTemp = (string)r;
+			return retTemp;
+		}
+
+		public unsafe static string GetDependentLibVersions()
+		{
+			string r = null;
+			string retTemp;
+			sbyte* aRet;
+			aRet = UnsafeNativeMethods.NORTAVIO_LIB_GetDependentLibVersions();
+			r = (string)(new string(aRet));
+			retTemp = (string)r;
+			return retTemp;
+		}
 	}
 }

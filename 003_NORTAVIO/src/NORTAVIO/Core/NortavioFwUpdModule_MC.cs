@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 
@@ -12,6 +13,12 @@ namespace NORTAVIO.Core
 
         static FwUpdMessageDelegate m_cbFwUpdMessageDelegate;
         static nFwUpdMessageDelegate m_cbnFwUpdMessageDelegate;
+
+        public unsafe NortavioFwUpdModule_MC(Int32 iReaderHandle)
+        {
+            m_pUpdModule = UnsafeNativeMethods.CreateFwUpdateModule(iReaderHandle);
+            m_cbnFwUpdMessageDelegate = new nFwUpdMessageDelegate(cbnUpdateMessage);
+        }
 
         [HandleProcessCorruptedStateExceptions()]
         protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
@@ -53,9 +60,39 @@ namespace NORTAVIO.Core
         {
 
             string r = null;
-            r = (string)(new string(UnsafeNativeMethods.GetFwUpdateBaseName((NORTAVIO_FwUpdBase*)(((System.UInt32)(m_pUpdModule)) + 4))));
+            r = (string)(new string(UnsafeNativeMethods.GetFwUpdateBaseName((NORTAVIO_FwUpdBase*)((byte*)m_pUpdModule + 4))));
             string retTemp = r;
             return retTemp;
+        }
+
+        public unsafe Int32 StartUpdateSilent(String xmlFwPathname, UInt32 logOption, String logDir, FwUpdMessageDelegate cbFwUpdMessage)
+        {
+            Int32 r;
+            IntPtr mtspFile = Marshal.StringToHGlobalAnsi(xmlFwPathname);
+            IntPtr mtspDir = Marshal.StringToHGlobalAnsi(logDir);
+            m_cbFwUpdMessageDelegate = cbFwUpdMessage;
+            m_bUpdateRunning = true;
+            r = UnsafeNativeMethods.StartFwUpdate(m_pUpdModule, (sbyte*)mtspFile.ToPointer(), logOption, (sbyte*)mtspDir.ToPointer(), m_cbnFwUpdMessageDelegate);
+            m_bUpdateRunning = false;
+            Marshal.FreeHGlobal(mtspFile);
+            Marshal.FreeHGlobal(mtspDir);
+            return r;
+        }
+
+        public unsafe Int32 VerifyFile(String xmlFwPathname)
+        {
+            Int32 r;
+            IntPtr mtspFile = Marshal.StringToHGlobalAnsi(xmlFwPathname);
+            r = UnsafeNativeMethods.VerifyFwUpdateFile(m_pUpdModule, (sbyte*)mtspFile.ToPointer());
+            Marshal.FreeHGlobal(mtspFile);
+            return r;
+        }
+
+        public unsafe Dictionary<String, String> GetFileInfo()
+        {
+            Dictionary<String, String> r = new Dictionary<String, String>();
+            UnsafeNativeMethods.GetFwUpdateFileInfo(m_pUpdModule, r);
+            return r;
         }
 
         public static unsafe int cbnUpdateMessage(void* pAny, int iStatus, int iNtfLevel, int iCounter, int iMaxCount, sbyte* pszMessage)

@@ -1,0 +1,109 @@
+// Stand-in for the RFID reader device and the tags in its field (used by the LORNEBEX reader SDK stand-in).
+// Which tags are in the field comes from a text file: env NORTAVIO_SIM_TAGS, else appSettings "SimulatedTagsFile",
+// else SimulatedTags.txt beside the program. One tag per line: UID;TYPE_HEX;PASSWORD;MEMORY ('#' starts a comment).
+// MEMORY is hex (4-byte blocks) or "zeros:N" (N zero blocks). Memory the program writes is saved back to the file.
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace LORNEBEX
+{
+    internal static class SimErr
+    {
+        internal const int NOT_CONNECTED = -138;
+        internal const int ALREADY_CONNECTED = -137;
+        internal const int PARAMETER = -106;
+        internal const int UNKNOWN_TABLE_ID = -124;
+        internal const int ARRAY_BOUNDARY = -104;
+        internal const int TAG_HANDLER_NOT_FOUND = -159;
+        internal const int USB_NO_DEVICE_FOUND = -1112;
+        // reader status bytes
+        internal const int STATUS_NO_TRANSPONDER = 0x01;
+        internal const int STATUS_DATA_REJECTED = 0x03;
+        internal const int STATUS_ADDRESS_ERROR = 0x04;
+    }
+
+    internal static class SimSettings
+    {
+        private static string Get(string envName, string appKey, string defaultValue)
+        {
+            string value = Environment.GetEnvironmentVariable(envName);
+            if (string.IsNullOrEmpty(value)) value = System.Configuration.ConfigurationSettings.AppSettings[appKey];
+            return string.IsNullOrEmpty(value) ? defaultValue : value;
+        }
+
+        internal static string TagsFile
+        {
+            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Get("NORTAVIO_SIM_TAGS", "SimulatedTagsFile", "SimulatedTags.txt")); }
+        }
+
+        internal static uint DeviceId
+        {
+            get { return uint.Parse(Get("NORTAVIO_SIM_DEVICE_ID", "SimulatedReaderDeviceID", "1")); }
+        }
+    }
+
+    internal sealed class SimTag
+    {
+        internal const int BlockSize = 4;
+        internal string Uid;
+        internal uint Type;
+        internal string Password;
+        internal byte[] Memory;
+        internal string File;
+    }
+
+    internal static class SimField
+    {
+        private static readonly object s_lock = new object();
+
+        internal static List<SimTag> Load()
+        {
+            List<SimTag> tags = new List<SimTag>();
+            string path = SimSettings.TagsFile;
+            lock (s_lock)
+            {
+                if (!File.Exists(path)) return tags;
+                foreach (string raw in File.ReadAllLines(path))
+                {
+                    string[] f = raw.Trim().Split(';');
+                    if (f[0].Length == 0 || f[0].StartsWith("#") || f.Length < 4) continue;
+                    SimTag tag = new SimTag();
+                    tag.Uid = f[0].Trim().ToUpperInvariant();
+                    tag.Type = Convert.ToUInt32(f[1].Trim(), 16);
+                    tag.Password = f[2].Trim();
+                    tag.Memory = ParseMemory(f[3].Trim());
+                    tag.File = path;
+                    tags.Add(tag);
+                }
+            }
+            return tags;
+        }
+
+        private static byte[] ParseMemory(string s)
+        {
+            if (s.StartsWith("zeros:", StringComparison.OrdinalIgnoreCase))
+                return new byte[SimTag.BlockSize * int.Parse(s.Substring(6))];
+            byte[] data = s.Length == 0 ? new byte[0] : FeHexConvert.HexStringToByteArray(s);
+            Array.Resize(ref data, (data.Length + SimTag.BlockSize - 1) / SimTag.BlockSize * SimTag.BlockSize);
+            return data;
+        }
+
+        /// <summary>Writes the tag's line (password and memory) back into its file.</summary>
+        internal static void Save(SimTag tag)
+        {
+            lock (s_lock)
+            {
+                if (!File.Exists(tag.File)) return;
+                string[] lines = File.ReadAllLines(tag.File);
+                for (int i = 0; i < lines.Length; i++)
+                {
+                    string[] f = lines[i].Trim().Split(';');
+                    if (f.Length >= 4 && f[0].Trim().ToUpperInvariant() == tag.Uid)
+                        lines[i] = string.Join(";", f[0].Trim(), f[1].Trim(), tag.Password, FeHexConvert.ByteArrayToHexString(tag.Memory));
+                }
+                File.WriteAllLines(tag.File, lines);
+            }
+        }
+    }
+}
