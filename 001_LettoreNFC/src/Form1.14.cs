@@ -1160,6 +1160,7 @@ namespace Lettore_NFC
             try
             {
                 sport_DALI.Open();
+                DALI_Poll_Start();
                 textBox_Data.AppendText("[" + strHour + "] Connected" + System.Environment.NewLine);
 
                 str_DALI_Serial_Response_SB.Append("Connected");

@@ -195,6 +195,7 @@ namespace NORTAVIO.Core
         /// <returns>New tag handler object.</returns>
         private TH_Base CreateTagHandler(FedmIscTagHandler th)
         {
+            if (th is NortavioIscTagHandler_EPC_Class1_Gen2_IDS_SL900A) return new TH_EPC_Class1_Gen2_IDS_SL900A((NortavioIscTagHandler_EPC_Class1_Gen2_IDS_SL900A)th);
             switch (th.GetTagHandlerType())
             {
             case 1:           return new TH_Base(th);
@@ -240,12 +241,15 @@ namespace NORTAVIO.Core
             case 0xE0040300:  return new TH_ISO15693_NXP_ICODE_SLI_L((FedmIscTagHandler_ISO15693_NXP_ICODE_SLI_L)th);
             case 0xE0040200:  return new TH_ISO15693_NXP_ICODE_SLI_S((FedmIscTagHandler_ISO15693_NXP_ICODE_SLI_S)th);
             case 0xE0040110:  return new TH_ISO15693_NXP_ICODE_SLIX((FedmIscTagHandler_ISO15693_NXP_ICODE_SLIX)th);
+            case 0xE0040108:  return new TH_ISO15693_NXP_ICODE_SLIX2((FedmIscTagHandler_ISO15693_NXP_ICODE_SLIX2)th);
             case 0xE0040310:  return new TH_ISO15693_NXP_ICODE_SLIX_L((FedmIscTagHandler_ISO15693_NXP_ICODE_SLIX_L)th);
             case 0xE0040210:  return new TH_ISO15693_NXP_ICODE_SLIX_S((FedmIscTagHandler_ISO15693_NXP_ICODE_SLIX_S)th);
             case 0xE0020000:  return new TH_ISO15693_STM((FedmIscTagHandler_ISO15693_STM)th);
             case 0xE0022000:  return new TH_ISO15693_STM_LRI2K((FedmIscTagHandler_ISO15693_STM_LRI2K)th);
             case 0xE0020280:  return new TH_ISO15693_STM_LRIS2K((FedmIscTagHandler_ISO15693_STM_LRIS2K)th);
             case 0xE00202C0:  return new TH_ISO15693_STM_M24LR64R((FedmIscTagHandler_ISO15693_STM_M24LR64R)th);
+            case 0xE0020440:  return new TH_ISO15693_STM_LRIS64K((FedmIscTagHandler_ISO15693_STM_LRIS64K)th);
+            case 0xE00205C0:  return new TH_ISO15693_STM_M24LRxxER((FedmIscTagHandler_ISO15693_STM_M24LRxxER)th);
             case 0xE0022400:  return new TH_ISO15693_STM_ST25DVxxK((FedmIscTagHandler_ISO15693_STM_ST25DVxxK)th);
             case 0xE0070000:  return new TH_ISO15693_TI((FedmIscTagHandler_ISO15693_TI)th);
             case 0xE0078000:  return new TH_ISO15693_TI_Tag_it_HFI_Plus((FedmIscTagHandler_ISO15693_TI_Tag_it_HFI_Plus)th);

@@ -77,7 +77,7 @@ namespace LORNEBEX
         public void Scan(int option, FeUsbScanSearch search)
         {
             m_scanList.Clear();
-            m_scanList.Add(SimSettings.DeviceId.ToString());
+            m_scanList.Add(SimSettings.DeviceId.ToString("X8"));   // device ids are listed in hex
         }
         public int ScanListSize { get { return m_scanList.Count; } }
         public string GetScanListPara(int index, string para)
@@ -100,10 +100,26 @@ namespace LORNEBEX
     }
 
     /// <summary>Listener of asynchronous tasks (notification / inventory); the implementer provides its callbacks.</summary>
-    public interface FedmTaskListener { }
+    public interface FedmTaskListener
+    {
+        void OnNewTag(int error);
+        void OnNewNotification(int error, string remoteIP, uint portNr);
+        void OnNewInputEvent(int error, byte input, string remoteIP, uint portNr);
+        void OnNewReaderDiagnostic(int error, string remoteIP, uint portNr);
+        void onNewPeopleCounterEvent(int error, uint counter1, uint counter2, uint counter3, uint counter4, string remoteIP, uint portNr, uint busAddress);
+        void OnNewSAMResponse(int error, byte[] responseData);
+        void OnNewQueueResponse(int error);
+        void OnNewApduResponse(int error);
+    }
 
-    /// <summary>Listener of protocol events; the implementer provides its callbacks.</summary>
-    public interface FeIscListener { }
+    /// <summary>Listener of protocol events (event type 1: frames as bytes, 2: sent frames as text, 3: received frames as text).</summary>
+    public interface FeIscListener
+    {
+        void OnSendProtocol(FedmIscReader reader, string sendProtocol);
+        void OnReceiveProtocol(FedmIscReader reader, string receiveProtocol);
+        void OnSendProtocol(FedmIscReader reader, byte[] sendProtocol);
+        void OnReceiveProtocol(FedmIscReader reader, byte[] receiveProtocol);
+    }
 
     public class FedmIscPeopleCounter
     {

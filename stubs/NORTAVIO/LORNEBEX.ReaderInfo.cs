@@ -47,6 +47,12 @@ namespace LORNEBEX
         public bool bIsMode0x01Read, bIsMode0x03Read, bIsMode0x04Read, bIsMode0x05Read, bIsMode0x20Read, bIsMode0x21Read;
         public string sFirmwareStatus;
 
-        public string GetReport() { return ""; }
+        public string GetReport()
+        {
+            StringBuilder sb = new StringBuilder();
+            if (bIsMode0x01Read) sb.AppendLine("Reader status: flags A 0x" + FlagsA.ToString("X2") + ", flags B 0x" + FlagsB.ToString("X2"));
+            if (bIsMode0x04Read) sb.AppendLine("Internal errors: A 0x" + intErrorA.ToString("X2") + ", B 0x" + intErrorB.ToString("X2"));
+            return sb.ToString();
+        }
     }
 }

@@ -41,6 +41,9 @@ namespace LORNEBEX
         {
             get { return uint.Parse(Get("NORTAVIO_SIM_DEVICE_ID", "SimulatedReaderDeviceID", "1")); }
         }
+
+        /// <summary>Baud rate of the simulated reader's serial port (found by FindBaudRate).</summary>
+        internal const uint BaudRate = 38400;
     }
 
     internal sealed class SimTag
@@ -51,11 +54,23 @@ namespace LORNEBEX
         internal string Password;
         internal byte[] Memory;
         internal string File;
+        internal SimTagState State;
+    }
+
+    /// <summary>Tag state the tag file does not hold (AFI, DSFID, locks, EAS, numbered passwords); kept per tag for the process.</summary>
+    internal sealed class SimTagState
+    {
+        internal byte AFI, DSFID;
+        internal bool AfiLocked, DsfidLocked, Eas, EasLocked;
+        internal readonly HashSet<uint> LockedBlocks = new HashSet<uint>();
+        internal readonly Dictionary<byte, string> Passwords = new Dictionary<byte, string>();
+        internal readonly HashSet<byte> LockedPasswords = new HashSet<byte>();
     }
 
     internal static class SimField
     {
         private static readonly object s_lock = new object();
+        private static readonly Dictionary<string, SimTagState> s_states = new Dictionary<string, SimTagState>();
 
         internal static List<SimTag> Load()
         {
@@ -74,6 +89,7 @@ namespace LORNEBEX
                     tag.Password = f[2].Trim();
                     tag.Memory = ParseMemory(f[3].Trim());
                     tag.File = path;
+                    if (!s_states.TryGetValue(path + "|" + tag.Uid, out tag.State)) s_states[path + "|" + tag.Uid] = tag.State = new SimTagState();
                     tags.Add(tag);
                 }
             }

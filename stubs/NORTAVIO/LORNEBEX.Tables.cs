@@ -8,8 +8,17 @@ namespace LORNEBEX
     public class FedmTableItem
     {
         internal const long PARA_IS_SELECTED = 0x80000002L;
+        internal const long PARA_RX_DB = 0x04000001L;
+        internal byte[] m_rxDB = new byte[0];   // data blocks read with the item (4-byte blocks)
 
-        public void GetData(long paraId, int first, int count, out byte[] data) { data = new byte[0]; }
+        /// <summary>Data blocks first .. first+count-1 of the item's received data.</summary>
+        public void GetData(long paraId, int first, int count, out byte[] data)
+        {
+            data = new byte[0];
+            if (paraId != PARA_RX_DB || first < 0 || (first + count) * 4 > m_rxDB.Length) return;
+            data = new byte[count * 4];
+            Array.Copy(m_rxDB, first * 4, data, 0, data.Length);
+        }
 
         public void SetData(long paraId, bool value)
         {

@@ -157,12 +157,10 @@ namespace LORNEBEX.TagHandler
         public int Lock(string p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, byte p7, byte p8, byte p9, byte p10) { return Status(); }
         public int ReadBuffer(string p0, uint p1, uint p2, out byte[] p3) { p3 = new byte[0]; return Status(); }
         public int ReadCompleteBank(uint p0, string p1, out byte[] p2, out uint p3) { p2 = new byte[0]; p3 = 0; return Status(); }
-        public int ReadMultipleBlocks(uint p0, uint p1, uint p2, string p3, out byte[] p4) { p4 = new byte[0]; return Status(); }
         public int ReadPermalockStatus(uint p0, uint p1, uint p2, string p3, out byte[] p4) { p4 = new byte[0]; return Status(); }
         public int Select(byte p0, byte p1, byte p2, uint p3, byte p4, byte[] p5) { return Status(); }
         public int Untraceable(string p0, byte p1, uint p2, byte p3) { return Status(); }
         public int WriteEPC(string p0, string p1) { return Status(); }
-        public int WriteMultipleBlocks(uint p0, uint p1, uint p2, string p3, byte[] p4) { return Status(); }
     }
 
     public partial class FedmIscTagHandler_ISO14443 : FedmIscTagHandler
@@ -174,16 +172,10 @@ namespace LORNEBEX.TagHandler
     {
         public int Authenticate(byte p0, byte p1, byte p2, ushort p3, byte[] p4, out byte[] p5) { p5 = new byte[0]; return Status(); }
         public int Challenge(byte p0, byte p1, byte p2, ushort p3, byte[] p4) { return Status(); }
-        public int GetSystemInformation(out string p0, out byte p1, out uint p2, out byte p3) { p0 = ""; p1 = 0; p2 = 0; p3 = 0; return Status(); }
-        public int LockAFI() { return Status(); }
-        public int LockDSFID() { return Status(); }
-        public int LockMultipleBlocks(uint p0, uint p1) { return Status(); }
         public int ReadBuffer(out byte[] p0) { p0 = new byte[0]; return Status(); }
         public int ResetToReady() { return Status(); }
         public int StayQuiet() { return Status(); }
         public int TransparentCommand(byte p0, uint p1, uint p2, uint p3, uint p4, byte[] p5, out byte[] p6) { p6 = new byte[0]; return Status(); }
-        public int WriteAFI(byte p0) { return Status(); }
-        public int WriteDSFID(byte p0) { return Status(); }
     }
 
     public partial class FedmIscTagHandler_ISO18000_3M3 : FedmIscTagHandler
@@ -336,10 +328,6 @@ namespace LORNEBEX.TagHandler
 
     public partial class FedmIscTagHandler_ISO15693_NXP_ICODE_SLI : NortavioIscTagHandler_ISO15693_NXP
     {
-        public int EASAlarm() { return Status(); }
-        public int LockEAS() { return Status(); }
-        public int ResetEAS() { return Status(); }
-        public int SetEAS() { return Status(); }
     }
 
     public partial class FedmIscTagHandler_ISO15693_STM_LRI2K : FedmIscTagHandler_ISO15693_STM
@@ -514,11 +502,8 @@ namespace LORNEBEX.TagHandler
     public partial class FedmIscTagHandler_ISO15693_NXP_ICODE_SLIX : FedmIscTagHandler_ISO15693_NXP_ICODE_SLI
     {
         public int GetRandomNumber(out byte[] p0) { p0 = new byte[0]; return Status(); }
-        public int LockPassword(byte p0) { return Status(); }
         public int PasswordProtectAFI() { return Status(); }
         public int PasswordProtectEAS() { return Status(); }
-        public int SetPassword(byte p0, string p1) { return Status(); }
-        public int WritePassword(byte p0, string p1) { return Status(); }
     }
 
     public partial class FedmIscTagHandler_ISO15693_NXP_ICODE_SLI_L : FedmIscTagHandler_ISO15693_NXP_ICODE_SLI

@@ -1,6 +1,7 @@
 // Stand-in for the reader SDK layer LORNEBEX.TagHandler and the tags in the simulated reader's field:
-// the base tag handler (UID, type, name, 4-byte block memory that really stores), ISO 15693 and STM M24LR64R
-// (sector password), ST25DV (password), plus the data holders of SL900A and DESFire. The other handler classes are in LORNEBEX.TagHandlerTree.cs.
+// the base tag handler (UID, type, name, 4-byte block memory that really stores, block locks), ISO 15693 (AFI, DSFID,
+// system information, security status), STM M24LR64R (sector password), ST25DV (password), NXP ICODE SLI (EAS) and
+// SLIX (numbered passwords), EPC Class 1 Gen 2 (blocks of 2 bytes over the same memory), plus the data holders of SL900A and DESFire. The other handler classes are in LORNEBEX.TagHandlerTree.cs.
 using System;
 using System.Collections.Generic;
 
@@ -28,7 +29,7 @@ namespace LORNEBEX.TagHandler
         {
             int status = Status();
             if (status != 0) return status;
-            if (m_tag == null) return SimErr.STATUS_NO_TRANSPONDER;
+            if (m_tag == null || !m_reader.m_rfOn) return SimErr.STATUS_NO_TRANSPONDER;
             if ((ulong)(first + count) * SimTag.BlockSize > (ulong)m_tag.Memory.Length)
             {
                 m_lastErrorDB = first;
@@ -79,8 +80,7 @@ namespace LORNEBEX.TagHandler
             if (status != 0) return status;
             data = new byte[noOfDataBlocks * SimTag.BlockSize];
             Array.Copy(m_tag.Memory, firstDataBlock * SimTag.BlockSize, data, 0, data.Length);
-            securityStatus = new byte[noOfDataBlocks];
-            return 0;
+            return SecurityStatus(firstDataBlock, noOfDataBlocks, out securityStatus);
         }
 
         public int WriteMultipleBlocks(uint firstDataBlock, uint noOfDataBlocks, uint blockSize, byte[] data)
@@ -88,14 +88,69 @@ namespace LORNEBEX.TagHandler
             int status = Access(firstDataBlock, noOfDataBlocks);
             if (status != 0) return status;
             if (blockSize != SimTag.BlockSize || data == null || data.Length < noOfDataBlocks * blockSize) return SimErr.PARAMETER;
+            for (uint b = firstDataBlock; b < firstDataBlock + noOfDataBlocks; b++)
+                if (m_tag.State.LockedBlocks.Contains(b)) return SimErr.STATUS_DATA_REJECTED;
             Array.Copy(data, 0, m_tag.Memory, firstDataBlock * SimTag.BlockSize, noOfDataBlocks * SimTag.BlockSize);
             SimField.Save(m_tag);
             return 0;
         }
     }
 
+    public partial class FedmIscTagHandler
+    {
+        /// <summary>Security status per block: 1 = locked, 0 = writable.</summary>
+        protected int SecurityStatus(uint firstDataBlock, uint noOfDataBlocks, out byte[] securityStatus)
+        {
+            int status = Access(firstDataBlock, noOfDataBlocks);
+            securityStatus = status == 0 ? new byte[noOfDataBlocks] : null;
+            for (uint i = 0; status == 0 && i < noOfDataBlocks; i++)
+                securityStatus[i] = (byte)(m_tag.State.LockedBlocks.Contains(firstDataBlock + i) ? 1 : 0);
+            return status;
+        }
+
+        /// <summary>Runs a change of the tag state unless the part is locked (then the tag rejects it).</summary>
+        internal int Change(bool locked, Action<SimTagState> change)
+        {
+            int status = Access(0, 0);
+            if (status != 0) return status;
+            if (locked) return SimErr.STATUS_DATA_REJECTED;
+            change(m_tag.State);
+            return 0;
+        }
+
+        internal SimTagState State { get { return m_tag == null ? new SimTagState() : m_tag.State; } }
+    }
+
     public partial class FedmIscTagHandler_ISO15693
     {
+        public int WriteAFI(byte afi) { return Change(State.AfiLocked, t => t.AFI = afi); }
+        public int LockAFI() { return Change(State.AfiLocked, t => t.AfiLocked = true); }
+        public int WriteDSFID(byte dsfid) { return Change(State.DsfidLocked, t => t.DSFID = dsfid); }
+        public int LockDSFID() { return Change(State.DsfidLocked, t => t.DsfidLocked = true); }
+
+        public int LockMultipleBlocks(uint firstDataBlock, uint noOfDataBlocks)
+        {
+            int status = Access(firstDataBlock, noOfDataBlocks);
+            for (uint b = firstDataBlock; status == 0 && b < firstDataBlock + noOfDataBlocks; b++) m_tag.State.LockedBlocks.Add(b);
+            return status;
+        }
+
+        /// <summary>UID, AFI, memory size in bytes and IC reference (0); also kept in the host-mode table item.</summary>
+        public int GetSystemInformation(out string uid, out byte afi, out uint memSize, out byte icRef)
+        {
+            int status = Access(0, 0);
+            uid = status == 0 ? m_tag.Uid : "";
+            afi = status == 0 ? m_tag.State.AFI : (byte)0;
+            memSize = status == 0 ? (uint)m_tag.Memory.Length : 0;
+            icRef = 0;
+            if (status == 0 && m_tabItem != null)
+            {
+                m_tabItem.isSysInfo = m_tabItem.isAFI = true;
+                m_tabItem.AFI = afi; m_tabItem.DsfID = m_tag.State.DSFID; m_tabItem.memSize = memSize;
+            }
+            return status;
+        }
+
         /// <summary>Manufacturer from the UID's manufacturer byte (second byte).</summary>
         public string GetManufacturerName()
         {
@@ -104,9 +159,7 @@ namespace LORNEBEX.TagHandler
 
         public int GetMultipleBlockSecurityStatus(uint firstDataBlock, uint noOfDataBlocks, out byte[] securityStatus)
         {
-            int status = Access(firstDataBlock, noOfDataBlocks);
-            securityStatus = status == 0 ? new byte[noOfDataBlocks] : null;
-            return status;
+            return SecurityStatus(firstDataBlock, noOfDataBlocks, out securityStatus);
         }
     }
 
@@ -121,6 +174,58 @@ namespace LORNEBEX.TagHandler
     {
         public int PresentPassword(byte passwordNumber, string password) { return PresentTagPassword(password); }
         public int WritePassword(byte passwordNumber, string password) { return WriteTagPassword(password); }
+    }
+
+    public partial class FedmIscTagHandler_ISO15693_NXP_ICODE_SLI
+    {
+        public int SetEAS() { return Change(State.EasLocked, t => t.Eas = true); }
+        public int ResetEAS() { return Change(State.EasLocked, t => t.Eas = false); }
+        public int LockEAS() { return Change(false, t => t.EasLocked = true); }
+        /// <summary>Only a tag with its EAS bit set answers the alarm.</summary>
+        public int EASAlarm() { int status = Access(0, 0); return status == 0 && !m_tag.State.Eas ? SimErr.STATUS_NO_TRANSPONDER : status; }
+    }
+
+    public partial class FedmIscTagHandler_ISO15693_NXP_ICODE_SLIX
+    {
+        /// <summary>Presents password number id: 0 when it is the stored one (the tag file's password until one is written).</summary>
+        public int SetPassword(byte id, string password)
+        {
+            string stored;
+            int status = Access(0, 0);
+            if (status != 0) return status;
+            if (!m_tag.State.Passwords.TryGetValue(id, out stored)) stored = m_tag.Password;
+            return string.Equals(stored, password, StringComparison.OrdinalIgnoreCase) ? 0 : SimErr.STATUS_DATA_REJECTED;
+        }
+        public int WritePassword(byte id, string password) { return Change(State.LockedPasswords.Contains(id), t => t.Passwords[id] = password); }
+        public int LockPassword(byte id) { return Change(false, t => t.LockedPasswords.Add(id)); }
+    }
+
+    public partial class FedmIscTagHandler_EPC_Class1_Gen2
+    {
+        private int WordAccess(uint first, uint count)
+        {
+            int status = Access(0, 0);
+            return status == 0 && (ulong)(first + count) * 2 > (ulong)m_tag.Memory.Length ? SimErr.STATUS_ADDRESS_ERROR : status;
+        }
+
+        /// <summary>Blocks are 2-byte words of the tag memory (every bank maps to it).</summary>
+        public int ReadMultipleBlocks(uint bank, uint firstDataBlock, uint noOfDataBlocks, string password, out byte[] data)
+        {
+            int status = WordAccess(firstDataBlock, noOfDataBlocks);
+            data = new byte[status == 0 ? noOfDataBlocks * 2 : 0];
+            if (status == 0) Array.Copy(m_tag.Memory, firstDataBlock * 2, data, 0, data.Length);
+            return status;
+        }
+
+        public int WriteMultipleBlocks(uint bank, uint firstDataBlock, uint noOfDataBlocks, string password, byte[] data)
+        {
+            int status = WordAccess(firstDataBlock, noOfDataBlocks);
+            if (status != 0) return status;
+            if (data == null || data.Length < noOfDataBlocks * 2) return SimErr.PARAMETER;
+            Array.Copy(data, 0, m_tag.Memory, firstDataBlock * 2, noOfDataBlocks * 2);
+            SimField.Save(m_tag);
+            return 0;
+        }
     }
 
     public partial class NortavioIscTagHandler_ISO14443_4_MIFARE_DESFire

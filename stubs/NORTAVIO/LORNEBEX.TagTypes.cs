@@ -59,6 +59,10 @@ namespace LORNEBEX
                 case 0xE0022000: return new FedmIscTagHandler_ISO15693_STM_LRI2K();
                 case 0xE0020280: return new FedmIscTagHandler_ISO15693_STM_LRIS2K();
                 case 0xE00202C0: return new FedmIscTagHandler_ISO15693_STM_M24LR64R();
+                case 0xE0020440: return new FedmIscTagHandler_ISO15693_STM_LRIS64K();
+                case 0xE00205C0: return new FedmIscTagHandler_ISO15693_STM_M24LRxxER();
+                case 0xE0040108: return new FedmIscTagHandler_ISO15693_NXP_ICODE_SLIX2();
+                case 0x0000A900: return new NortavioIscTagHandler_EPC_Class1_Gen2_IDS_SL900A();   // stand-in code: the library defines no type for SL900A
                 case 0xE0022400: return new FedmIscTagHandler_ISO15693_STM_ST25DVxxK();
                 case 0xE0070000: return new FedmIscTagHandler_ISO15693_TI();
                 case 0xE0078000: return new FedmIscTagHandler_ISO15693_TI_Tag_it_HFI_Plus();
