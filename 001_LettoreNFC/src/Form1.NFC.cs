@@ -906,9 +906,10 @@ namespace Lettore_NFC
             }
         }
 
+        // As Dirty_Byte_Write: after an error on the command line the reader stays connected for the restart (RfReset, Reboot)
         private void NFC_Disconnect(bool bol_DALI)
         {
-            if (bol_DALI) return;
+            if (bol_DALI || (Program.Read_or_Write_Error && Main_Args.Length > 0)) return;
             try
             {
                 Reader.IPort.DisConnect();

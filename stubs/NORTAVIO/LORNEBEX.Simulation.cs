@@ -1,7 +1,7 @@
 // Stand-in for the RFID reader device and the tags in its field (used by the LORNEBEX reader SDK stand-in).
 // Which tags are in the field comes from a text file: env NORTAVIO_SIM_TAGS, else appSettings "SimulatedTagsFile",
 // else SimulatedTags.txt beside the program. One tag per line: UID;TYPE_HEX;PASSWORD;MEMORY ('#' starts a comment).
-// MEMORY is hex (4-byte blocks) or "zeros:N" (N zero blocks). Memory the program writes is saved back to the file.
+// MEMORY is hex (4-byte blocks), "HEX/N" (hex, then zeros up to N blocks) or "zeros:N" (N zero blocks). Memory the program writes is saved back to the file.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -100,8 +100,10 @@ namespace LORNEBEX
         {
             if (s.StartsWith("zeros:", StringComparison.OrdinalIgnoreCase))
                 return new byte[SimTag.BlockSize * int.Parse(s.Substring(6))];
+            int size = 0, slash = s.IndexOf('/');
+            if (slash >= 0) { size = SimTag.BlockSize * int.Parse(s.Substring(slash + 1)); s = s.Substring(0, slash); }
             byte[] data = s.Length == 0 ? new byte[0] : FeHexConvert.HexStringToByteArray(s);
-            Array.Resize(ref data, (data.Length + SimTag.BlockSize - 1) / SimTag.BlockSize * SimTag.BlockSize);
+            Array.Resize(ref data, Math.Max(size, (data.Length + SimTag.BlockSize - 1) / SimTag.BlockSize * SimTag.BlockSize));
             return data;
         }
 
