@@ -347,10 +347,11 @@ namespace Lettore_NFC
     	            try
     	            {
                         #region Ricerca TAG
-                        foreach (TH_ISO15693_STM_M24LR64R tag in col)
+                        foreach (TH_Base t in col)
                         {
-                            if (tag.GetIDD() == Program.Tag_Index)
+                            if (t.GetIDD() == Program.Tag_Index)
                             {
+                                TH_ISO15693_STM_M24LR64R tag = (TH_ISO15693_STM_M24LR64R)t;
                                 if (tag.PresentSectorPassword(1, Program.str_Password) == 0)
                                 {
                                     bool_fnc = true;
@@ -375,6 +376,7 @@ namespace Lettore_NFC
                     {
                         foreach (TH_ISO15693_STM tag in col)
                         {
+                            if (tag.GetIDD() != Program.Tag_Index) continue;
                             textBox_Data.AppendText("TAG ID: " + tag.GetIDD() + Environment.NewLine);
                             textBox_Data.AppendText("TAG NAME: " + tag.GetManufacturerName() + Environment.NewLine);
                             Program.str_Program_Type = "NFC_TCI_ST25";
