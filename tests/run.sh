@@ -4,9 +4,13 @@ set -eo pipefail
 cd "$(dirname "$0")/.."
 dotnet build Lettore_NFC.slnx -nologo -v q -clp:ErrorsOnly
 pkgs=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
-runner="$pkgs/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+# the runner sits beside the tests, so the program's Application.StartupPath is the build folder
+cp "$pkgs/xunit.runner.console/2.9.3/tools/net48/"* tests/bin/Debug/
+# the DALI tests open the stand-in's pseudo-terminal as a serial port: Mono needs the modem-line shim
+gcc -shared -fPIC -O2 -o stubs/dali/ptyshim.so stubs/dali/ptyshim.c -ldl
 set +e
-xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" tests/bin/Debug/Lettore_NFC.Tests.dll -noshadow -parallel none | tee /tmp/xunit.out
+# MONO_IOMAP lets the program's paths with backslashes stand as they are
+timeout 1800 xvfb-run -a -s "-screen 0 1600x1000x24" env LD_PRELOAD="$PWD/stubs/dali/ptyshim.so" MONO_IOMAP=all mono tests/bin/Debug/xunit.console.exe tests/bin/Debug/Lettore_NFC.Tests.dll -noshadow -parallel none | tee /tmp/xunit.out
 rc=${PIPESTATUS[0]}
 set -e
 sum=$(grep -Eo 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+' /tmp/xunit.out | tail -1)

@@ -1125,9 +1125,9 @@ namespace Lettore_NFC
 
                 try
                 {
-                    if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["Onboard_NTC_b3"] != DBNull.Value)
+                    if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["Onboard_NTC_b3 "] != DBNull.Value)
                     {
-                        this.Onboard_NTC_b3 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["Onboard_NTC_b3"]);
+                        this.Onboard_NTC_b3 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["Onboard_NTC_b3 "]);
                     }
                 }
                 catch { }
@@ -1420,9 +1420,9 @@ namespace Lettore_NFC
                 catch { }
                 try
                 {
-                    if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips "] != DBNull.Value)
+                    if (Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips"] != DBNull.Value)
                     {
-                        this.TOUCH_DIM_DALI_Zentevik = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips "]);
+                        this.TOUCH_DIM_DALI_Zentevik = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips"]);
                     }
                 }
                 catch { }

@@ -408,7 +408,7 @@ namespace Lettore_NFC
 		{
 			this.str_DALI_Serial_Response_SB = new StringBuilder();
 			this.str_DALI_Serial_Response = "";
-			this.DALI_Command_Multiple("a" + this.str_DALI_Device_Selected + "#c161", Program.int_Limit_Cmd_DALI);
+			this.DALI_Command_Multiple("a" + this.str_DALI_Device_Selected + "#c152", Program.int_Limit_Cmd_DALI);
 			this.txt_DALI_Cmd_Result_bis.Text = "";
 			this.numericUpDown_DALI_DTR0_MAX_LEVEL.Value = decimal.Zero;
 			string text = Convert.ToString(this.DALI_Command_GetValue(10));

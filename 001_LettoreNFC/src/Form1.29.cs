@@ -512,6 +512,7 @@ namespace Lettore_NFC
                                 }
                                 else {
                                     timeSpan = TimeSpan.FromMinutes(Convert.ToDouble(durations));
+                                    dateTimePicker_DurationNight_OLD_Value = new DateTime(System.DateTime.Now.Year, System.DateTime.Now.Month, System.DateTime.Now.Day, timeSpan.Hours, timeSpan.Minutes, 0);
                                 dateTimePicker_DurationNight.Value = new DateTime(System.DateTime.Now.Year, System.DateTime.Now.Month, System.DateTime.Now.Day, timeSpan.Hours, timeSpan.Minutes, 0);
                                     dateTimePicker_DurationNight.Focus();
                                     dateTimePicker_DurationNight_OLD_Value = dateTimePicker_DurationNight.Value;

@@ -1659,9 +1659,9 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                if (DS_Config_Load.Tables[0].Rows[0]["Onboard_NTC_b3"] != System.DBNull.Value)
+                                if (DS_Config_Load.Tables[0].Rows[0]["Onboard_NTC_b3 "] != System.DBNull.Value)
                                 {
-                                    Onboard_NTC_b3 = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["Onboard_NTC_b3"]);
+                                    Onboard_NTC_b3 = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["Onboard_NTC_b3 "]);
                                 }
                             }
                             catch
@@ -1999,9 +1999,9 @@ namespace Lettore_NFC
                             }
                             try
                             {
-                                if (DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips "] != System.DBNull.Value)
+                                if (DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips"] != System.DBNull.Value)
                                 {
-                                    TOUCH_DIM_DALI_Zentevik = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips "]);
+                                    TOUCH_DIM_DALI_Zentevik = Convert.ToBoolean(DS_Config_Load.Tables[0].Rows[0]["TOUCH_DIM_DALI_Philips"]);
                                 }
                             }
                             catch

@@ -1,7 +1,8 @@
 /*
  * Serial settings of the DALI programmer. The caller reads txtPort and the combo texts after OK
- * (parity and stop bits are parsed as the System.IO.Ports enum names). Defaults: the first port
- * the system lists (else COM1), 9600, None, 8, One.
+ * (parity and stop bits are parsed as the System.IO.Ports enum names). Defaults: /dev/ttyUSB_DALI
+ * (the port of the DALI programmer stand-in, see stubs/dali) if listed, else the first port the system
+ * lists (else COM1), 9600, None, 8, One.
  */
 using System;
 using System.IO.Ports;
@@ -21,7 +22,7 @@ namespace Lettore_NFC
         public static void Fill_Serial_Settings(TextBox txt_Port, ComboBox cmb_Baud, ComboBox cmb_Parity, ComboBox cmb_DataBits, ComboBox cmb_StopBits)
         {
             string[] ports = SerialPort.GetPortNames();
-            txt_Port.Text = ports.Length > 0 ? ports[0] : "COM1";
+            txt_Port.Text = Array.IndexOf(ports, "/dev/ttyUSB_DALI") >= 0 ? "/dev/ttyUSB_DALI" : ports.Length > 0 ? ports[0] : "COM1";
             cmb_Parity.Items.AddRange(Enum.GetNames(typeof(Parity)));
             cmb_StopBits.Items.AddRange(new object[] { StopBits.One.ToString(), StopBits.OnePointFive.ToString(), StopBits.Two.ToString() });
             cmb_Baud.Text = "9600";

@@ -553,6 +553,10 @@ namespace Lettore_NFC
             {
                 chk_NTC.Checked = true;
             }
+            if (chk_SOFT_START.Enabled == true)
+            {
+                chk_SOFT_START.Checked = true;
+            }
         }
 
         /// <summary>
@@ -630,6 +634,10 @@ namespace Lettore_NFC
             if (chk_NTC.Enabled == true)
             {
                 chk_NTC.Checked = false;
+            }
+            if (chk_SOFT_START.Enabled == true)
+            {
+                chk_SOFT_START.Checked = false;
             }
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for the vendor chart's series renderer (namespace Syncfusion.Windows.Forms.Chart; paid
 // licence, not served). Only the members Lettore_NFC's CustomGalderexRender calls, written from that
-// caller. The stand-in ChartControl draws every series through this renderer, in plot-area pixels.
+// caller. The stand-in ChartControl draws every series through this renderer (or the derived one made
+// for it), in plot-area pixels.
 using System;
 using System.Drawing;
 
@@ -61,6 +62,9 @@ namespace Syncfusion.Windows.Forms.Chart
         public ChartSeriesRenderer(ChartSeries series)
         {
             m_series = series;
+            // a derived (custom) renderer draws its series from now on
+            if (GetType() != typeof(ChartSeriesRenderer))
+                series.Renderer = this;
         }
 
         protected ChartArea ChartArea { get { return m_series.Chart?.ChartArea; } }

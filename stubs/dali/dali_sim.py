@@ -9,6 +9,7 @@ programmer's line separator, Form1.15.cs splits the list on it):
   Res!          restart of the programmer -> ANS_START_SHELL (forgets the scanned list)
   scan          asks every short address 0-63 "present?" -> one line per gear, ANS_SCAN_END
   list          ANS_LIST_START, "ADDR NN;DTt;LEVEL l" per gear found, ANS_LIST_END
+                (Form1.15.cs splits each line on ';' and takes the last 2 chars of field 0)
   rnd00 / rndff commission all gears / gears without short address -> ADDR_END
   aNN / aff     address the next commands to short address NN (decimal) / broadcast
   valNNN        data byte for the next special command (c257 DTR0, c273 DTR1, ...)
@@ -17,6 +18,10 @@ programmer's line separator, Form1.15.cs splits the list on it):
                 queries answer 0xHH, or 0xNO when no gear answers; other commands
                 answer ANS_CMD_OK (0-255) or ANS_CMD_EXT_OK (256-276)
   anything else ERROR
+Gears: short addresses 0..N-1, device type 6; memory banks 0 and 49-55 (the driver's NFC memory,
+128 bytes per bank from location 2; READ MEMORY LOCATION c197, ENABLE WRITE MEMORY c129 then
+WRITE MEMORY LOCATION c275). Even gears have product code "TCI1050NFC" (identified as NFC_TCI),
+odd gears "PHL105" (NUL at bank 49 location 25: NFC_Philips).
 Options: --gears N (default 2). A log line per command goes to stderr.
 """
 import os
@@ -43,18 +48,26 @@ class Gear:
         self.ext_fade = 0
         self.reset()
         self.actual = self.power_on
-        # memory bank 0 (identification) and one manufacturer bank, read by the identify
-        # sequence of Form1.16.cs: bank 49 present -> "NFC_TCI", else bank 50 -> "NFC_Philips"
-        # (location 25 neither space nor NUL)
-        kind_bank, kind_letter = (49, "T") if index % 2 == 0 else (50, "P")
+        # memory bank 0 (identification) and banks 49-55: the driver's NFC memory seen through DALI
+        # (byte address A = bank 49 + A / 128, location 2 + A % 128, as Form1.NFC.cs reads it), with
+        # the device header of Form1.NFC.cs. The identify sequence of Form1.16.cs reads bank 49
+        # location 25 (product code byte 8): a letter -> "NFC_TCI", NUL -> "NFC_Philips".
+        kind = "TCI1050NFC" if index % 2 == 0 else "PHL105"
+        image = bytearray(7 * 128)
+        for addr, text, size in ((0x00, "SIM DALI GEAR %02d" % index, 16), (0x10, kind, 10),
+                                 (0x20, "B0012", 10), (0x2A, "1.2.0", 10), (0x34, "%010d" % (8012345670 + index), 10),
+                                 (0x3E, "SN%08d" % index, 10), (0x80, "NM01", 4)):
+            image[addr:addr + size] = text.encode().ljust(size, b"\0")
+        image[0x1C:0x20] = bytes([0xA9, 0x7B, 0x0E, 0x73])  # function bytes 29..32
+        image[0x48:0x4C] = bytes([0x00, 0x64, 0x04, 0x1A])  # AOC min 100 mA, max 1050 mA
         gtin = (8000000000000 + index).to_bytes(6, "big")
         serial = (1000 + index).to_bytes(8, "big")
         self.banks = {
-            0: bytearray([26, 0xFF, kind_bank]) + gtin + bytes([2, 8]) + serial
+            0: bytearray([26, 0xFF, 55]) + gtin + bytes([2, 8]) + serial
                + bytes([1, 0, 8, 8, 0xFF, 0, 1, 0]),
-            kind_bank: bytearray(b"\x1f\xff\xff" + (b"SIM-%s-GEAR-%02d" % (kind_letter.encode(), index)).ljust(29, b"\0")),
         }
-        self.banks[kind_bank][25] = ord(kind_letter)
+        for b in range(7):
+            self.banks[49 + b] = bytearray([129, 0xFF]) + image[b * 128:(b + 1) * 128]
 
     def reset(self):
         self.actual = 254
