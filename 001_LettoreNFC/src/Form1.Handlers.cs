@@ -81,12 +81,7 @@ namespace Lettore_NFC
         //------------------------------------------------------------------------------------------------
         private void txt_Dev50_Content_Format_ID_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsControl(e.KeyChar)
-                    && !char.IsDigit(e.KeyChar))
-            {
-                // Rimuove il carattere
-                e.Handled = true;
-            }
+            numericUpDown_Dev50_OEM_Identification_number_KeyPress(sender, e);
         }
 
         private void txt_Dev50_Content_Format_ID_Leave(object sender, EventArgs e)
