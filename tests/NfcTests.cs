@@ -56,15 +56,28 @@ public class NfcTests
     public void SetReaderConnectsByTcpOnLoopbackSetsHostModeAndAntennaPower()
     {
         Form1 f = Main(App.TagFile(0));
+        var shown = new List<frm_Host_Type>();
+        bool alerted = false, answered = false;
         App.AnswerDialogs(() => App.Click(f, "btn_SetReader_Click"), d =>
         {
             var h = d as frm_Host_Type;
             if (h == null) return false;
+            if (!shown.Contains(h)) shown.Add(h);
+            if (h.rb_TCP.Enabled && !alerted)
+            {   // a bad port: its alert is answered and the dialog stays open for a good one
+                alerted = true; h.rb_TCP.Checked = true; h.txt_Port.Text = "abc";
+                ((Button)h.AcceptButton).Click += (s, e) => answered = true;
+                h.BeginInvoke((Action)h.AcceptButton.PerformClick);
+                return true;
+            }
+            if (alerted && !answered) return true;
             if (h.rb_TCP.Enabled) { h.rb_TCP.Checked = true; h.txt_IP.Text = "127.0.0.1"; h.txt_Port.Text = "10001"; }
             if (h.cmb_Power.Visible) h.cmb_Power.Text = "4";
             h.AcceptButton.PerformClick();
             return true;
         });
+        Assert.Equal(2, shown.Count);                                 // TCP/IP dialog, then the antenna power
+        Assert.All(shown, h => Assert.True(h.IsDisposed));           // disposed once read, not left to the finalizer
         Assert.Equal("TCP", App.Prog("str_Host_Type"));
         Assert.Contains("CONFIGURED HOST MODE", Log(f));
         Assert.Contains("POWER SETTED: 4", Log(f));
@@ -167,6 +180,45 @@ public class NfcTests
             if (at.Contains(Convert.ToUInt32(h["MBAddress"]))) expected |= 1u << Convert.ToInt32(h["Index"]);
         byte[] m = Memory(tags, tag == 1 ? Tci : Philips);
         Assert.Equal(expected, (uint)(m[0x84] << 24 | m[0x85] << 16 | m[0x86] << 8 | m[0x87]));
+        f.Dispose();
+    }
+
+    [Fact]
+    public void St25AocMinAndMaxRealAreReadAndWrittenWhileUnlocked()
+    {
+        string tags = App.TagFile(2);
+        Form1 f = Main(tags);
+        App.AnswerDialogs(() => App.Click(f, "btn_CheckDevice_Click"));
+        NumericUpDown min = C<NumericUpDown>(f, "numericUpDown_AOC_Min_Real"), max = C<NumericUpDown>(f, "numericUpDown_AOC_Max_Real");
+        Assert.Equal(new decimal[] { 150, 700 }, new[] { min.Value, max.Value });    // the tag's AOC Min. / Max.
+        App.Prog("str_Password_ST25", "st25pw");
+        C<TextBox>(f, "txt_AOC_Password").Text = "st25pw";
+        App.Click(f, "btn_ST25_AOC_Real_Min_Max_Click");
+        min.Value = 200;
+        max.Value = 800;
+        C<CheckBox>(f, "chk_AOC_01").Checked = true;
+        Write(f);
+        Assert.Equal(new byte[] { 0x00, 0xC8, 0x03, 0x20 }, Memory(tags, St25).Skip(0x48).Take(4));
+        Assert.Equal("800", C<TextBox>(f, "txt_AOC_MSBLSB_Max").Text);
+        f.Dispose();
+    }
+
+    [Fact]
+    public void LibraryLoadedAfterScanKeepsItsLuminaireValues()
+    {
+        Form1 f = Main(App.TagFile(1));
+        App.AnswerDialogs(() => App.Click(f, "btn_CheckDevice_Click"));     // the scan ticks every "No value" box
+        App.AnswerDialogs(() => App.Click(f, "btn_Libraries_Click"), d =>
+        {
+            if (!(d is frm_Libraries l)) return false;
+            ListBox lst = App.Get<ListBox>(l, "lst_Files");
+            lst.SelectedItem = lst.Items.Cast<object>().First(x => x.ToString().StartsWith("LED_DRIVER_1050_TCI_N"));
+            App.Call(l, "btn_OK_Click", null, EventArgs.Empty);
+            return true;
+        });
+        Assert.Equal(new decimal[] { 24, 10, 40, 4, 220, 240, 4000, 80, 4000, 1 }, new[] { "Luminaire_year_of_manufacture", "Luminaire_week_of_manufacture",
+            "Nominal_Input_Power", "Power_at_mimimum_dim_level", "Nominal_Minimum_AC", "Nominal_Maximum_AC", "Nominal_light_output", "CRI", "CCT",
+            "Light_Distribution_Type" }.Select(n => C<NumericUpDown>(f, "numericUpDown_Dev50_" + n).Value));
         f.Dispose();
     }
 

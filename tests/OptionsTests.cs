@@ -178,12 +178,19 @@ public class OptionsTests
             d._tblSource.Rows[4]["OutputLevel"] = 109.0;        // typed in the table
             App.Call(d, "DataGridView2CellEndEdit", null, new DataGridViewCellEventArgs(1, 4));
             Assert.Equal(109, ser.Points[4].YValues[0]);
+            d._tblSource.Rows[0]["OutputLevel"] = 50.0;         // row 1 below 101
+            d.dec_AOC = 700;
+            d._tblSource.Rows[19]["OutputLevel"] = 0.0;         // (an invalid level in row 20 is reset to 0)
+            App.Call(d, "Calculate_mA");                        // skipped, no division by zero
         });
         Assert.Equal(109, App.Get<NumericUpDown>(f, "numericUpDown_CLO_Perc_05_TCI").Value);
         Assert.Equal(5000, App.Get<NumericUpDown>(f, "numericUpDown_CLO_Time_05_TCI").Value);
+        Assert.Equal(50, App.Get<NumericUpDown>(f, "numericUpDown_CLO_Perc_01_TCI").Value);
 
         WithDialog<frmCLO3>(() => App.Click(f, "btn_CLO_Chart_Signify_Click"), d => App.Call(d, "Btn_DefaultClick", null, EventArgs.Empty));
         Assert.Equal(new decimal[] { 0, 5, 25000, 30 }, new[] { "Time_01", "Perc_01", "Time_06", "Perc_06" }.Select(n => App.Get<NumericUpDown>(f, "numericUpDown_CLO_" + n).Value));
+        WithDialog<frmCLO3>(() => App.Click(f, "btn_CLO_Chart_Signify_Click"), d => d._tblSource.Rows[0][0] = 3000.0);   // row 1's time moved
+        Assert.Equal(3000, App.Get<NumericUpDown>(f, "numericUpDown_CLO_Time_01").Value);
         f.Dispose();
     }
 
@@ -195,6 +202,11 @@ public class OptionsTests
         App.Get<RadioButton>(f, "rb_EDV_10_DimmingCurveLinear").Checked = true;
         WithDialog<frmTensioneCorrente>(() => App.Click(f, "btn_1_10_Chart_Click"), d =>
         {
+            d.numericUpDown_Current.Text = "600";                // linear curve: a point at DimOffV is off, as on the others
+            d.numericUpDown_EDV_10_MinCV.Value = 1.5m;
+            d.numericUpDown_EDV_10_DimOffVoltage.Value = 1.0m;
+            App.Call(d, "SetTensioneCorrente1_Source");
+            Assert.Equal(0m, App.Get<DataSet>(d, "dsSource").Tables["TensioneCorrente"].Select("Tensione = 1.0")[0]["Corrente"]);
             d.numericUpDown_EDV_10_MaxCV.Value = 8.5m;
             d.rb_EDV_10_DimmingCurveLinearSoft.Checked = true;
             Assert.Equal(85, App.Get<TrackBar>(d, "trackBar_EDV_10_MaxCV").Value);

@@ -637,6 +637,7 @@ namespace Lettore_NFC
 
                 #endregion
 
+                if (Program.f_Config != null) Program.f_Config.Dispose();
                 Program.f_Config = new frm_Config();
 
                 Program.f_Config.DS_Config_Save = DS_Config;

@@ -29,6 +29,7 @@ namespace Lettore_NFC
             Program.f_WorkFlow = new frm_WorkFlow();
             Program.f_WorkFlow.TopMost = true;
             Program.f_WorkFlow.ShowDialog();
+            Program.f_WorkFlow.Dispose();
 
             if(Program.f_WorkFlow.DialogResult==DialogResult.Cancel)
             {
@@ -65,6 +66,7 @@ namespace Lettore_NFC
             }
             System.Windows.Forms.Application.DoEvents();
 
+            if (Program.f_Config != null) Program.f_Config.Dispose();
             Program.f_Config = new frm_Config();
             Program.f_Config.TopMost = true;
             Program.f_Config.ShowDialog();

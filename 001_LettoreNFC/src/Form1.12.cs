@@ -1022,6 +1022,7 @@ namespace Lettore_NFC
                     {
                       frm_Message_Tmp s2 = new frm_Message_Tmp();
                       s2.ShowDialog();
+                      s2.Dispose();
                     }
                     #endregion Philips Program
                   }
@@ -1052,6 +1053,7 @@ namespace Lettore_NFC
                       Program.int_count_bool_Fast_AOC = 0;
                       frm_Message_Tmp s2 = new frm_Message_Tmp();
                       s2.ShowDialog();
+                      s2.Dispose();
                     }
 
                     #endregion EVDARIA Program
@@ -1078,6 +1080,7 @@ namespace Lettore_NFC
                     {
                       frm_Message_Tmp s2 = new frm_Message_Tmp();
                       s2.ShowDialog();
+                      s2.Dispose();
                     }
 
                     #endregion EVDARIA Program

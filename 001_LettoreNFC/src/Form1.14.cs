@@ -215,6 +215,7 @@ namespace Lettore_NFC
 
                     frm_TeraTerm f_TeraTerm = new frm_TeraTerm();
                     f_TeraTerm.ShowDialog();
+                    f_TeraTerm.Dispose();
 
                     return;
                 }
@@ -1061,6 +1062,7 @@ namespace Lettore_NFC
                         Reader.ICfg.SetConfigPara("AirInterface.Antenna.HF.No1.OutputPower", lByte_NFC_Power, true);
 
 	                }
+                    f_Host_Type.Dispose();
 
                     Reader.ICfg.ApplyConfiguration(true);
 

@@ -619,6 +619,7 @@ namespace Lettore_NFC
             {
                 frm_DALI_Commission f_commission = new frm_DALI_Commission();
                 f_commission.ShowDialog();
+                f_commission.Dispose();
 
                 if (f_commission.DialogResult == DialogResult.OK)
                 {
@@ -1207,6 +1208,7 @@ namespace Lettore_NFC
 
             try
             {
+                if (Program.f_Config != null) Program.f_Config.Dispose();
                 Program.f_Config = null;
                 
                 btn_Opt_Click(sender, e);

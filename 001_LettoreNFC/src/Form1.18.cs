@@ -35,6 +35,7 @@ namespace Lettore_NFC
             // ---------- Configurazione Automazione
             try
             {
+                if (Program.f_Config != null) Program.f_Config.Dispose();
                 Program.f_Config = null;
                 btn_Opt_Click(sender, e);
                 Application.DoEvents();

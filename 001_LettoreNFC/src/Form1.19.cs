@@ -254,44 +254,44 @@ namespace Lettore_NFC
                 this.txt_Dev50_Content_Format_ID.Text = Convert.ToString(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["txt_Dev50_Content_Format_ID"]);
                 bol_chk_Dev50_04 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_04"]);
 
-                this.numericUpDown_Dev50_Luminaire_year_of_manufacture.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Luminaire_year_of_manufacture"]);
                 this.chk_Dev50_Luminaire_year_of_manufacture_No_Value.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_Luminaire_year_of_manufacture_No_Value"]);
+                this.numericUpDown_Dev50_Luminaire_year_of_manufacture.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Luminaire_year_of_manufacture"]);
                 bol_chk_Dev50_05 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_05"]);
 
-                this.numericUpDown_Dev50_Luminaire_week_of_manufacture.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Luminaire_week_of_manufacture"]);
                 this.chk_Dev50_Luminaire_week_of_manufacture_No_Value.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_Luminaire_week_of_manufacture_No_Value"]);
+                this.numericUpDown_Dev50_Luminaire_week_of_manufacture.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Luminaire_week_of_manufacture"]);
                 bol_chk_Dev50_06 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_06"]);
 
-                this.numericUpDown_Dev50_Nominal_Input_Power.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Nominal_Input_Power"]);
                 this.chk_Dev50_Nominal_Input_Power_No_Value.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_Nominal_Input_Power_No_Value"]);
+                this.numericUpDown_Dev50_Nominal_Input_Power.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Nominal_Input_Power"]);
                 bol_chk_Dev50_07 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_07"]);
 
-                this.numericUpDown_Dev50_Power_at_mimimum_dim_level.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Power_at_mimimum_dim_level"]);
                 this.chk_Dev50_Power_at_mimimum_dim_level_No_Value.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_Power_at_mimimum_dim_level_No_Value"]);
+                this.numericUpDown_Dev50_Power_at_mimimum_dim_level.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Power_at_mimimum_dim_level"]);
                 bol_chk_Dev50_08 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_08"]);
 
-                this.numericUpDown_Dev50_Nominal_Minimum_AC.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Nominal_Minimum_AC"]);
                 this.chk_Dev50_Nominal_Minimum_AC_No_Value.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_Nominal_Minimum_AC_No_Value"]);
+                this.numericUpDown_Dev50_Nominal_Minimum_AC.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Nominal_Minimum_AC"]);
                 bol_chk_Dev50_09 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_09"]);
 
-                this.numericUpDown_Dev50_Nominal_Maximum_AC.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Nominal_Maximum_AC"]);
                 this.chk_Dev50_Nominal_Maximum_AC_No_Value.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_Nominal_Maximum_AC_No_Value"]);
+                this.numericUpDown_Dev50_Nominal_Maximum_AC.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Nominal_Maximum_AC"]);
                 bol_chk_Dev50_10 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_10"]);
 
-                this.numericUpDown_Dev50_Nominal_light_output.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Nominal_light_output"]);
                 this.chk_Dev50_Nominal_light_output_No_Value.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_Nominal_light_output_No_Value"]);
+                this.numericUpDown_Dev50_Nominal_light_output.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Nominal_light_output"]);
                 bol_chk_Dev50_11 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_11"]);
 
-                this.numericUpDown_Dev50_CRI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_CRI"]);
                 this.chk_Dev50_CRI_No_Value.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_CRI_No_Value"]);
+                this.numericUpDown_Dev50_CRI.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_CRI"]);
                 bol_chk_Dev50_12 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_12"]);
 
-                this.numericUpDown_Dev50_CCT.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_CCT"]);
                 this.chk_Dev50_CCT_No_Value.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_CCT_No_Value"]);
+                this.numericUpDown_Dev50_CCT.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_CCT"]);
                 bol_chk_Dev50_13 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_13"]);
 
-                this.numericUpDown_Dev50_Light_Distribution_Type.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Light_Distribution_Type"]);
                 this.chk_Dev50_Light_Distribution_Type_No_Value.Checked = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_Light_Distribution_Type_No_Value"]);
+                this.numericUpDown_Dev50_Light_Distribution_Type.Value = Convert.ToInt32(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["numericUpDown_Dev50_Light_Distribution_Type"]);
                 bol_chk_Dev50_14 = Convert.ToBoolean(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["chk_Dev50_14"]);
 
                 this.txt_Dev50_Luminaire_color.Text = Convert.ToString(Program.f_Config.DS_Config_Load.Tables[0].Rows[0]["txt_Dev50_Luminaire_color"]);

@@ -880,6 +880,7 @@ namespace Lettore_NFC
                 {
                     bol_Stop_Selection = true;
                 }
+                Selected.Dispose();
 
             }
         }

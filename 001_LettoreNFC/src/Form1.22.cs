@@ -66,6 +66,7 @@ namespace Lettore_NFC
                 newFrm.dsSource = new DataSet();
                 newFrm.dsSource.Tables.Add(newFrm._tblSource);
                 newFrm.ShowDialog();
+                newFrm.Dispose();
                 if (newFrm.DialogResult != System.Windows.Forms.DialogResult.OK)
                     return;
                 numericUpDown_CLO_Time_01_TCI.Value = Convert.ToInt32(Convert.ToInt32(newFrm._tblSource.Rows[0][0]) / 1000) * 1000;
@@ -206,6 +207,7 @@ namespace Lettore_NFC
                 newFrm.dsSource = new DataSet();
                 newFrm.dsSource.Tables.Add(newFrm._tblSource);
                 newFrm.ShowDialog();
+                newFrm.Dispose();
                 if (newFrm.DialogResult != System.Windows.Forms.DialogResult.OK)
                     return;
                 numericUpDown_CLO_Time_01.Value = Convert.ToInt32(Convert.ToInt32(newFrm._tblSource.Rows[0][0]) / 1000) * 1000;

@@ -1176,6 +1176,7 @@ namespace Lettore_NFC
                     this.numericUpDown_EDV_10_MinCV.Value = tesitura.numericUpDown_EDV_10_MinCV.Value;
                     this.trackBar_EDV_10_MinCV.Value = tesitura.trackBar_EDV_10_MinCV.Value;
                 }
+                tesitura.Dispose();
 
             }
             catch (Exception ex)

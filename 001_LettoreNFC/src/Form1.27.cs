@@ -655,6 +655,7 @@ namespace Lettore_NFC
                 frm_Grid_Generic frm_GRID = new frm_Grid_Generic();
                 frm_GRID.DS_Generic = DS_Check_TAG;
                 frm_GRID.ShowDialog();
+                frm_GRID.Dispose();
             }
 
             this.Cursor = Cursors.Default;
@@ -671,6 +672,7 @@ namespace Lettore_NFC
                     frm_Check_Multiprog_TCP_IP frm_TCP_IP = new frm_Check_Multiprog_TCP_IP();
                     frm_TCP_IP.Reader = Reader;
                     frm_TCP_IP.ShowDialog();
+                    frm_TCP_IP.Dispose();
 
                     //pulisce e azzera
                     if (Program.bool_Fast_AOC == true)

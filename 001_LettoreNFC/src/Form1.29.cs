@@ -471,6 +471,7 @@ namespace Lettore_NFC
                 
                 frm_Duration_Night frm_Duration_Night = new frm_Duration_Night();
                 frm_Duration_Night.ShowDialog();
+                frm_Duration_Night.Dispose();
                 if (frm_Duration_Night.DialogResult == DialogResult.OK)
                 {
 

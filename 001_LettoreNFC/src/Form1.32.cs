@@ -19,8 +19,7 @@ namespace Lettore_NFC
     public partial class Form1 : Form, INotificationListener
     {    
         /// <summary>
-        /// Time fields step by 1000 up to 100000, but the first one has Maximum 0, so it always
-        /// holds 0. Percentage fields keep the default limits and have no handler. The step
+        /// Time fields step by 1000 up to 100000. Percentage fields keep the default limits and have no handler. The step
         /// selector runs from 2 to 20 and starts at 20, matching the twenty TCI rows in groupBox2.
         /// </summary>
         private void InitializeComponentPart4()
@@ -710,7 +709,7 @@ namespace Lettore_NFC
             // 
             this.numericUpDown_CLO_Time_01.Increment = new decimal(new int[] { 1000, 0, 0, 0 });
             this.numericUpDown_CLO_Time_01.Location = new Point(81, 78);
-            this.numericUpDown_CLO_Time_01.Maximum = new decimal(new int[] { 0, 0, 0, 0 });
+            this.numericUpDown_CLO_Time_01.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             this.numericUpDown_CLO_Time_01.Name = "numericUpDown_CLO_Time_01";
             this.numericUpDown_CLO_Time_01.Size = new Size(85, 22);
             this.numericUpDown_CLO_Time_01.TabIndex = 520;

@@ -20,7 +20,7 @@ namespace Lettore_NFC
 
         /// <summary>
         /// Time spinners run from 1000 to 255000 in steps of 1000. Percentage spinners allow 0 to
-        /// 200 with one decimal, except step 1, which starts at 101 and cannot go lower.
+        /// 200 with one decimal; step 1 starts at 101.
         /// </summary>
         private void InitializeComponentPart5()
         {
@@ -1487,11 +1487,6 @@ namespace Lettore_NFC
             this.numericUpDown_CLO_Perc_01_TCI.Location = new System.Drawing.Point(225, 72);
             this.numericUpDown_CLO_Perc_01_TCI.Maximum = new decimal(new int[] {
             200,
-            0,
-            0,
-            0});
-            this.numericUpDown_CLO_Perc_01_TCI.Minimum = new decimal(new int[] {
-            101,
             0,
             0,
             0});

@@ -2146,6 +2146,7 @@ namespace Lettore_NFC
                     Program.f_WorkFlow = new frm_WorkFlow();
                     Program.f_WorkFlow.TopMost = true;
                     Program.f_WorkFlow.ShowDialog();
+                    Program.f_WorkFlow.Dispose();
                     if (Program.f_WorkFlow.DialogResult == DialogResult.Cancel)
                     {
                         Close();

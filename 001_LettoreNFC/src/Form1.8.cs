@@ -205,12 +205,16 @@ namespace Lettore_NFC
         lbl_Global_Management.ForeColor = Color.Red;
         f.ShowDialog();
         if (f.DialogResult != System.Windows.Forms.DialogResult.OK)
+        {
+          f.Dispose();
           return;
+        }
         string port = (f as frm_DALI_Serial_Port).txtPort.Text;
         int baudrate = Convert.ToInt32((f as frm_DALI_Serial_Port).cmbbaudrate.Text);
         System.IO.Ports.Parity parity = (System.IO.Ports.Parity)Enum.Parse(typeof(System.IO.Ports.Parity), (f as frm_DALI_Serial_Port).cmbparity.Text);
         int databits = Convert.ToInt32((f as frm_DALI_Serial_Port).cmbdatabits.Text);
         System.IO.Ports.StopBits stopbits = (System.IO.Ports.StopBits)Enum.Parse(typeof(System.IO.Ports.StopBits), (f as frm_DALI_Serial_Port).cmbstopbits.Text);
+        f.Dispose();
 
         DALI_Serialport_Connect(port, baudrate, parity, databits, stopbits);
 
@@ -250,6 +254,7 @@ namespace Lettore_NFC
         (f as frm_Host_Type).cmb_Power.Visible = false; (f as frm_Host_Type).lbl_Power.Visible = false;
         (f as frm_Host_Type).cmb_Power.Enabled = false;
         (f as frm_Host_Type).ShowDialog();
+        f.Dispose();
       }
       else
       {
@@ -766,6 +771,7 @@ namespace Lettore_NFC
       }
       catch { }
       f.ShowDialog();
+      f.Dispose();
     }
 
     private void numericUpDown_Corridor_DelayStarting_ValueChanged(object sender, System.EventArgs e)

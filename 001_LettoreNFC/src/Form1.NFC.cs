@@ -23,6 +23,8 @@ namespace Lettore_NFC
     //                 dimming b5, DALI_push b6, AUX_HV_push b7
     //   0x20-0x29 build number (10)   0x2A-0x33 FW version (10)   0x34-0x3D GTIN (10)   0x3E-0x47 serial (10)
     //   0x48-0x49 AOC minimum mA      0x4A-0x4B AOC maximum mA
+    //             (on an ST25 device these are its AOC MIN and MAX REAL: shown in grp_ST25_Password and,
+    //             while that group is unlocked, written there on WRITE)
     //   0x80-0x83 memory map id (4 ASCII chars): a library (Info_Header) only fits a tag with the same id
     //   0x84-0x87 dirty bytes (block 0x21): bit Index of a record is set when the record was written, so
     //             the driver reloads it; Index 0-7 in 0x87, 8-15 in 0x86, 16-23 in 0x85, 24-31 in 0x84
@@ -61,6 +63,7 @@ namespace Lettore_NFC
 
         private const int NFC_Header_Length = 0x88;
         private Dictionary<uint, byte[]> NFC_Written;
+        private bool bol_ST25_AOC_Real_Unlocked;   // grp_ST25_Password opened with the right password
 
         private sealed class NFC_Field
         {
@@ -304,6 +307,13 @@ namespace Lettore_NFC
                 else
                 {
                     head = NFC_Read_Bytes(tag, 0, NFC_Header_Length);
+                    if (str_Family == "S" && bol_ST25_AOC_Real_Unlocked)
+                    {
+                        byte[] real = NFC_Record_To_Bytes(new NFC_Field[] { new NFC_Field { Ctrl = numericUpDown_AOC_Min_Real, Len = 2 }, new NFC_Field { Ctrl = numericUpDown_AOC_Max_Real, Len = 2 } });
+                        NFC_Write_Bytes(tag, 0x48, real);
+                        NFC_Written[0x48] = real;
+                        Array.Copy(real, 0, head, 0x48, real.Length);
+                    }
                     NFC_Header_To_Interface(head, str_Family);
                 }
 
@@ -414,6 +424,11 @@ namespace Lettore_NFC
 
             UInt16 aoc_min = Convert_Byte_To_Uint16(new byte[] { head[0x48], head[0x49] });
             UInt16 aoc_max = Convert_Byte_To_Uint16(new byte[] { head[0x4A], head[0x4B] });
+            if (str_Family == "S")
+            {
+                NFC_Set_Value(numericUpDown_AOC_Min_Real, aoc_min);
+                NFC_Set_Value(numericUpDown_AOC_Max_Real, aoc_max);
+            }
             if (aoc_max > 0 && aoc_min <= aoc_max)
             {
                 txt_AOC_MSBLSB_Min.Text = aoc_min.ToString();

@@ -694,8 +694,9 @@ namespace Lettore_NFC
 			if(dec_AOC>0)
 			{
 			DataTable tbl = (DataTable)source.DataSource;
-			// Row 19 is read directly, so the table needs at least 20 rows, and a level of 0 in
-			// that row throws a divide-by-zero exception.
+			// Row 19 is read directly, so the table needs at least 20 rows; a level of 0 or less in
+			// that row skips the calculation.
+			if((double)tbl.Rows[19][1]<=0) return;
 			decimal dec = (dec_AOC/(Convert.ToDecimal((double)tbl.Rows[19][1])))*100;
 			decimal x;
 			x=0;

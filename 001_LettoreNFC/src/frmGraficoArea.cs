@@ -53,6 +53,8 @@ namespace Lettore_NFC
             chartControl1.PrimaryYAxis.Range = new MinMaxInfo(0, 110, 10);
             chartControl1.PrimaryYAxis.Title = "Output Level (%)";
             chartControl1.PrimaryXAxis.Title = "Time (from switch-on)";
+            chartControl1.PrimaryXAxis.ValueType = ChartValueType.DateTime;
+            chartControl1.PrimaryXAxis.DateTimeFormat = "HH:mm";
         }
 
         /// <summary>Builds the profile points (minutes from switch-on, level %) from the fields.</summary>

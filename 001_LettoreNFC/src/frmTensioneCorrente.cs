@@ -80,13 +80,12 @@ namespace Lettore_NFC
                         tensionecorrente = tensionecorrente + 0.2;
                         double corrente = (60 * (tensionecorrente - MinCV) / slope);
                         if (corrente < 0) { corrente = 0; }
-                        // The order of the clamps matters. Below DimOffV the current is forced to
-                        // 0, between DimOffV and MinCV it is held at the 8 mA floor, and the
-                        // Current cap is applied last. Here a point exactly at DimOffV is not
-                        // zeroed, whereas the other two curves use <=.
+                        // The order of the clamps matters. At or below DimOffV the current is forced
+                        // to 0, between DimOffV and MinCV it is held at the 8 mA floor, and the
+                        // Current cap is applied last.
                         if (corrente < mincorrenteDimOff) { corrente = mincorrenteDimOff; }
 
-                        if (tensionecorrente < DimOffV) { corrente = 0; }
+                        if (tensionecorrente <= DimOffV) { corrente = 0; }
                         if (tensionecorrente > DimOffV && tensionecorrente <= MinCV) { corrente = mincorrenteDimOff; }
                         if (corrente > Current) { corrente = Current; }
                         object[] values = new object[] { Math.Round(tensionecorrente, 1), Math.Round(corrente, 0) };

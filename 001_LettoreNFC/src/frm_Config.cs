@@ -273,6 +273,7 @@ namespace Lettore_NFC
                         // field instead.
                         str_path_Config_Loaded = f.str_path_Config_Loaded;
                     }
+                    f.Dispose();
                 }
             }
             catch (Exception er)

@@ -140,7 +140,6 @@ namespace Lettore_NFC
             this.btn_OK.TabIndex = 10;
             this.btn_OK.Text = "CONNECT";
             this.btn_OK.UseVisualStyleBackColor = false;
-            this.btn_OK.Click += new System.EventHandler(this.btn_OK_Click);
             // 
             // btn_Exit
             // 

@@ -30,14 +30,5 @@ namespace Lettore_NFC
             cmb_DataBits.Text = "8";
             cmb_StopBits.Text = StopBits.One.ToString();
         }
-
-        private void btn_OK_Click(object sender, EventArgs e)
-        {
-            if (txtPort.Text.Trim() == "")
-            {
-                MessageBox.Show("Insert the serial port ...", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                DialogResult = DialogResult.None;
-            }
-        }
     }
 }

@@ -109,7 +109,6 @@ namespace Lettore_NFC
             // 
             this.btn_OK.BackColor = System.Drawing.Color.Silver;
             this.btn_OK.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btn_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btn_OK.FlatAppearance.BorderColor = System.Drawing.Color.Black;
             this.btn_OK.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Gainsboro;
             this.btn_OK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;

@@ -35,7 +35,6 @@ namespace Lettore_NFC
             if (rb_TCP.Checked && !uint.TryParse(txt_Port.Text.Trim(), out port))
             {
                 MessageBox.Show("Invalid port number ...", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                DialogResult = DialogResult.None;
                 return;
             }
 
@@ -45,6 +44,7 @@ namespace Lettore_NFC
                 Program.str_Host_IP = txt_IP.Text.Trim();
                 Program.str_Host_Port = uint.Parse(txt_Port.Text.Trim());
             }
+            DialogResult = DialogResult.OK;
         }
     }
 }

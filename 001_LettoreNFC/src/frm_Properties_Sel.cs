@@ -944,7 +944,7 @@ namespace Lettore_NFC
         }
 
         /// <summary>
-        /// NTC has no mode rule; Check ALL and Uncheck ALL reach it as their last box.
+        /// NTC has no mode rule; Check ALL and Uncheck ALL reach it just before SOFT START, their last box.
         /// </summary>
         private void chk_NTC_CheckedChanged(object sender, EventArgs e)
         {
@@ -1172,8 +1172,8 @@ namespace Lettore_NFC
         }
 
         /// <summary>
-        /// SOFT START keeps its flags like the other groups. Check ALL and Uncheck ALL do not touch
-        /// it, so only the user's own clicks set them.
+        /// SOFT START keeps its flags like the other groups. Check ALL and Uncheck ALL reach it as
+        /// their last box.
         /// </summary>
         private void chk_SOFT_START_CheckedChanged(object sender, EventArgs e)
         {

@@ -142,6 +142,7 @@ namespace Lettore_NFC
                 txt_Command.Text = f_Commands.str_DALI_Command;
                 Send_Command(f_Commands.str_DALI_Command, f_Commands.int_DALI_TimeLaps);
             }
+            f_Commands.Dispose();
         }
 
         private void btn_Clear_Click(object sender, EventArgs e)
