@@ -9,8 +9,10 @@ cd "$(dirname "$0")"
 ROOT=$PWD
 dotnet build 001_LettoreNFC/Lettore_NFC.csproj -nologo -v q -clp:ErrorsOnly >&2
 stubs/dali/start_dali.sh >/dev/null || echo "start.sh: DALI stand-in not started" >&2
+setting() { sed -n "s/.*key=\"$1\" value=\"\([^\"]*\)\".*/\1/p" 001_LettoreNFC/App.config; }
+# a server already listening on 127.0.0.1:2121 is reused as it is, whatever folder it serves
 if ! (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null; then
-  setsid /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -u lettore -P lettore \
+  setsid /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -u "$(setting FTP_User)" -P "$(setting FTP_Password)" \
     -d "$ROOT/001_LettoreNFC/Config" >/tmp/lettore-ftp.log 2>&1 </dev/null &
 fi
 cd 001_LettoreNFC/bin/Debug

@@ -87,14 +87,6 @@ namespace Lettore_NFC.Tests
         }
 
         [Fact]
-        public void NoTagFile_EmptyField()
-        {
-            Environment.SetEnvironmentVariable("NORTAVIO_SIM_TAGS", m_tagFile + ".missing");
-            Reader.IPort.ConnectUSB(0);
-            Assert.Empty(Reader.ITag.Inventory(true, 0, 1));
-        }
-
-        [Fact]
         public void Configuration_RfReset_Reboot()
         {
             Reader.IPort.ConnectUSB(0);

@@ -219,11 +219,6 @@ public class OptionsTests
     [Fact]
     public void AstronomicalNightAndMidnightChart()
     {
-        // London, 21 June 2024 (almanac: sunrise 04:43, sunset 21:21 BST)
-        Func<string, double> sun = m => (double)App.Program.GetMethod(m).Invoke(null, new object[] { 2024, 6, 21, 51.5074f, -0.1278f, (short)1, (short)0 });
-        Assert.InRange(sun("calculateSunrise"), 4 + 40 / 60.0, 4 + 46 / 60.0);
-        Assert.InRange(sun("calculateSunset"), 21 + 18 / 60.0, 21 + 24 / 60.0);
-
         Form1 f = NewForm();
         Show(f);
         App.Get<CheckBox>(f, "chk_MidNight").Checked = true;

@@ -10,7 +10,6 @@ using System.Net.NetworkInformation;
 using System.Resources;
 using Lettore_NFC.Properties;
 using System.Diagnostics.Eventing.Reader;
-using System.Net.Http;
 
 
 namespace Lettore_NFC

@@ -75,10 +75,9 @@ namespace Lettore_NFC
             public bool Hex_Text;
         }
 
-        private NFC_Field F(Control c) { return new NFC_Field { Ctrl = c }; }
-        private NFC_Field NV(Control c, CheckBox no_value) { return new NFC_Field { Ctrl = c, No_Value = no_value }; }
-        private NFC_Field B(params Control[] bits) { return new NFC_Field { Bits = bits }; }
-        private NFC_Field T(TextBox t, int len) { return new NFC_Field { Ctrl = t, Len = len }; }
+        private NFC_Field NFC_Value_Field(Control c) { return new NFC_Field { Ctrl = c }; }
+        private NFC_Field NFC_No_Value_Field(Control c, CheckBox no_value) { return new NFC_Field { Ctrl = c, No_Value = no_value }; }
+        private NFC_Field NFC_Bits_Field(params Control[] bits) { return new NFC_Field { Bits = bits }; }
 
         //#####################################################
         // Called routines
@@ -527,96 +526,96 @@ namespace Lettore_NFC
             switch (str_Record)
             {
                 case "AOC":             // flags: bit 8 dipswitch write (cleared on ST25)
-                    f.Add(B()); f.Add(F(numericUpDown_AOC_MSB));
+                    f.Add(NFC_Bits_Field()); f.Add(NFC_Value_Field(numericUpDown_AOC_MSB));
                     break;
                 case "TOUCH_DIM":
-                    f.Add(B(chk_NoChange_LightLevel, chk_Dipswitch_Toggle_Limit, chk_Dipswitch_Dali_Push));
-                    f.Add(F(numericUpDown_TouchDim_LightLevel));
+                    f.Add(NFC_Bits_Field(chk_NoChange_LightLevel, chk_Dipswitch_Toggle_Limit, chk_Dipswitch_Dali_Push));
+                    f.Add(NFC_Value_Field(numericUpDown_TouchDim_LightLevel));
                     break;
                 case "CORRIDOR":
-                    f.Add(B(chk_Infinitive, chk_Never, chk_Enable_Corridor));
-                    f.Add(F(numericUpDown_Corridor_LevelNormal)); f.Add(F(numericUpDown_Corridor_LevelBackGround));
-                    f.Add(F(numericUpDown_Corridor_Fade)); f.Add(F(numericUpDown_Corridor_Delay));
-                    f.Add(F(numericUpDown_Corridor_Function)); f.Add(F(numericUpDown_Corridor_DelayStarting));
+                    f.Add(NFC_Bits_Field(chk_Infinitive, chk_Never, chk_Enable_Corridor));
+                    f.Add(NFC_Value_Field(numericUpDown_Corridor_LevelNormal)); f.Add(NFC_Value_Field(numericUpDown_Corridor_LevelBackGround));
+                    f.Add(NFC_Value_Field(numericUpDown_Corridor_Fade)); f.Add(NFC_Value_Field(numericUpDown_Corridor_Delay));
+                    f.Add(NFC_Value_Field(numericUpDown_Corridor_Function)); f.Add(NFC_Value_Field(numericUpDown_Corridor_DelayStarting));
                     break;
                 case "LUMINAIRE_INFO":  // DT50 luminaire information
                     f.Add(new NFC_Field { Ctrl = numericUpDown_Dev50_OEM_GTIN, Len = 8, Number_Text = true });
                     f.Add(new NFC_Field { Ctrl = numericUpDown_Dev50_OEM_Identification_number, Len = 8, Number_Text = true, No_Value = chk_OEM_Identification_number_No_Value });
                     f.Add(new NFC_Field { Ctrl = txt_Dev50_Content_Format_ID, Hex_Text = true });
-                    f.Add(NV(numericUpDown_Dev50_Luminaire_year_of_manufacture, chk_Dev50_Luminaire_year_of_manufacture_No_Value));
-                    f.Add(NV(numericUpDown_Dev50_Luminaire_week_of_manufacture, chk_Dev50_Luminaire_week_of_manufacture_No_Value));
-                    f.Add(NV(numericUpDown_Dev50_Nominal_Input_Power, chk_Dev50_Nominal_Input_Power_No_Value));
-                    f.Add(NV(numericUpDown_Dev50_Power_at_mimimum_dim_level, chk_Dev50_Power_at_mimimum_dim_level_No_Value));
-                    f.Add(NV(numericUpDown_Dev50_Nominal_Minimum_AC, chk_Dev50_Nominal_Minimum_AC_No_Value));
-                    f.Add(NV(numericUpDown_Dev50_Nominal_Maximum_AC, chk_Dev50_Nominal_Maximum_AC_No_Value));
-                    f.Add(NV(numericUpDown_Dev50_Nominal_light_output, chk_Dev50_Nominal_light_output_No_Value));
-                    f.Add(NV(numericUpDown_Dev50_CRI, chk_Dev50_CRI_No_Value));
-                    f.Add(NV(numericUpDown_Dev50_CCT, chk_Dev50_CCT_No_Value));
-                    f.Add(NV(numericUpDown_Dev50_Light_Distribution_Type, chk_Dev50_Light_Distribution_Type_No_Value));
-                    f.Add(T(txt_Dev50_Luminaire_color, 24));
-                    f.Add(T(txt_Dev50_Luminaire_identification, 60));
+                    f.Add(NFC_No_Value_Field(numericUpDown_Dev50_Luminaire_year_of_manufacture, chk_Dev50_Luminaire_year_of_manufacture_No_Value));
+                    f.Add(NFC_No_Value_Field(numericUpDown_Dev50_Luminaire_week_of_manufacture, chk_Dev50_Luminaire_week_of_manufacture_No_Value));
+                    f.Add(NFC_No_Value_Field(numericUpDown_Dev50_Nominal_Input_Power, chk_Dev50_Nominal_Input_Power_No_Value));
+                    f.Add(NFC_No_Value_Field(numericUpDown_Dev50_Power_at_mimimum_dim_level, chk_Dev50_Power_at_mimimum_dim_level_No_Value));
+                    f.Add(NFC_No_Value_Field(numericUpDown_Dev50_Nominal_Minimum_AC, chk_Dev50_Nominal_Minimum_AC_No_Value));
+                    f.Add(NFC_No_Value_Field(numericUpDown_Dev50_Nominal_Maximum_AC, chk_Dev50_Nominal_Maximum_AC_No_Value));
+                    f.Add(NFC_No_Value_Field(numericUpDown_Dev50_Nominal_light_output, chk_Dev50_Nominal_light_output_No_Value));
+                    f.Add(NFC_No_Value_Field(numericUpDown_Dev50_CRI, chk_Dev50_CRI_No_Value));
+                    f.Add(NFC_No_Value_Field(numericUpDown_Dev50_CCT, chk_Dev50_CCT_No_Value));
+                    f.Add(NFC_No_Value_Field(numericUpDown_Dev50_Light_Distribution_Type, chk_Dev50_Light_Distribution_Type_No_Value));
+                    f.Add(new NFC_Field { Ctrl = txt_Dev50_Luminaire_color, Len = 24 });
+                    f.Add(new NFC_Field { Ctrl = txt_Dev50_Luminaire_identification, Len = 60 });
                     break;
                 case "CLO":             // TCI: 20 times, then 20 levels
-                    f.Add(B(chk_CLO_Status_TCI)); f.Add(F(numericUpDown_CLO_StepNumber));
-                    foreach (NumericUpDown n in CLO_TCI_Time()) f.Add(F(n));
-                    foreach (NumericUpDown n in CLO_TCI_Perc()) f.Add(F(n));
+                    f.Add(NFC_Bits_Field(chk_CLO_Status_TCI)); f.Add(NFC_Value_Field(numericUpDown_CLO_StepNumber));
+                    foreach (NumericUpDown n in CLO_TCI_Time()) f.Add(NFC_Value_Field(n));
+                    foreach (NumericUpDown n in CLO_TCI_Perc()) f.Add(NFC_Value_Field(n));
                     break;
                 case "CLO_PHILIPS":     // 16 times, then 16 levels
-                    f.Add(B(chk_CLO_Status));
+                    f.Add(NFC_Bits_Field(chk_CLO_Status));
                     foreach (NumericUpDown n in new NumericUpDown[] { numericUpDown_CLO_Time_01, numericUpDown_CLO_Time_02, numericUpDown_CLO_Time_03, numericUpDown_CLO_Time_04,
                         numericUpDown_CLO_Time_05, numericUpDown_CLO_Time_06, numericUpDown_CLO_Time_07, numericUpDown_CLO_Time_08, numericUpDown_CLO_Time_09, numericUpDown_CLO_Time_10,
                         numericUpDown_CLO_Time_11, numericUpDown_CLO_Time_12, numericUpDown_CLO_Time_13, numericUpDown_CLO_Time_14, numericUpDown_CLO_Time_15, numericUpDown_CLO_Time_16,
                         numericUpDown_CLO_Perc_01, numericUpDown_CLO_Perc_02, numericUpDown_CLO_Perc_03, numericUpDown_CLO_Perc_04, numericUpDown_CLO_Perc_05, numericUpDown_CLO_Perc_06,
                         numericUpDown_CLO_Perc_07, numericUpDown_CLO_Perc_08, numericUpDown_CLO_Perc_09, numericUpDown_CLO_Perc_10, numericUpDown_CLO_Perc_11, numericUpDown_CLO_Perc_12,
-                        numericUpDown_CLO_Perc_13, numericUpDown_CLO_Perc_14, numericUpDown_CLO_Perc_15, numericUpDown_CLO_Perc_16 }) f.Add(F(n));
+                        numericUpDown_CLO_Perc_13, numericUpDown_CLO_Perc_14, numericUpDown_CLO_Perc_15, numericUpDown_CLO_Perc_16 }) f.Add(NFC_Value_Field(n));
                     break;
                 case "MIDNIGHT":
-                    f.Add(B(rb_MIDNIGHT_Disable, rb_MIDNIGHT_Enable, rb_MIDNIGHT_TestACC, rb_MIDNIGHT_TimeBased, rb_MIDNIGHT_TimeBased_Test_Acc));
+                    f.Add(NFC_Bits_Field(rb_MIDNIGHT_Disable, rb_MIDNIGHT_Enable, rb_MIDNIGHT_TestACC, rb_MIDNIGHT_TimeBased, rb_MIDNIGHT_TimeBased_Test_Acc));
                     foreach (NumericUpDown n in new NumericUpDown[] { numericUpDown_MIDNIGHT_DurationNight_1, numericUpDown_MIDNIGHT_DurationNight_2,
                         numericUpDown_MIDNIGHT_DurationNight_3, numericUpDown_MIDNIGHT_DurationNight_4, numericUpDown_MIDNIGHT_T1_ReductionTime,
                         numericUpDown_MIDNIGHT_T2_ReductionTime, numericUpDown_MIDNIGHT_T3_ReductionTime, numericUpDown_MIDNIGHT_T4_ReductionTime,
                         numericUpDown_MIDNIGHT_B3_Dimming, numericUpDown_MIDNIGHT_B2_Dimming, numericUpDown_MIDNIGHT_B1_Dimming,
                         numericUpDown_MIDNIGHT_A1_Dimming, numericUpDown_MIDNIGHT_A2_Dimming, numericUpDown_MIDNIGHT_A3_Dimming,
-                        numericUpDown_MIDNIGHT_FadeTime }) f.Add(F(n));
+                        numericUpDown_MIDNIGHT_FadeTime }) f.Add(NFC_Value_Field(n));
                     break;
                 case "NTC":
-                    f.Add(F(cmb_NTC_Extern_Table_Selection)); f.Add(F(numericUpDown_NTC_R25)); f.Add(F(numericUpDown_NTC_beta25_85));
+                    f.Add(NFC_Value_Field(cmb_NTC_Extern_Table_Selection)); f.Add(NFC_Value_Field(numericUpDown_NTC_R25)); f.Add(NFC_Value_Field(numericUpDown_NTC_beta25_85));
                     break;
                 case "SOFT_START":
-                    f.Add(B(chk_SOFT_START_Enable)); f.Add(F(numericUpDown_SOFT_START_Fade_Time));
+                    f.Add(NFC_Bits_Field(chk_SOFT_START_Enable)); f.Add(NFC_Value_Field(numericUpDown_SOFT_START_Fade_Time));
                     break;
                 case "EDV_10":
-                    f.Add(B(chk_EDV_10_EnableDisable, rb_EDV_10_DimmingCurveLinear, rb_EDV_10_DimmingCurveLinearSoft, rb_EDV_10_DimmingCurveEsponential));
-                    f.Add(F(cmb_EDV_10_DimmingCurveLogNum)); f.Add(F(numericUpDown_EDV_10_MinCV));
-                    f.Add(F(numericUpDown_EDV_10_MaxCV)); f.Add(F(numericUpDown_EDV_10_DimOffVoltage));
+                    f.Add(NFC_Bits_Field(chk_EDV_10_EnableDisable, rb_EDV_10_DimmingCurveLinear, rb_EDV_10_DimmingCurveLinearSoft, rb_EDV_10_DimmingCurveEsponential));
+                    f.Add(NFC_Value_Field(cmb_EDV_10_DimmingCurveLogNum)); f.Add(NFC_Value_Field(numericUpDown_EDV_10_MinCV));
+                    f.Add(NFC_Value_Field(numericUpDown_EDV_10_MaxCV)); f.Add(NFC_Value_Field(numericUpDown_EDV_10_DimOffVoltage));
                     break;
                 case "DC_EMERGENCY":
-                    f.Add(B(chk_DC_EMERGENCY_Status, chk_DC_EMERGENCY_Dimming));
-                    f.Add(F(numericUpDown_DC_EMERGENCY_Perc_Level)); f.Add(F(numericUpDown_DC_EMERGENCY_MAX_Level));
+                    f.Add(NFC_Bits_Field(chk_DC_EMERGENCY_Status, chk_DC_EMERGENCY_Dimming));
+                    f.Add(NFC_Value_Field(numericUpDown_DC_EMERGENCY_Perc_Level)); f.Add(NFC_Value_Field(numericUpDown_DC_EMERGENCY_MAX_Level));
                     break;
                 case "ALO_TCI":
-                    f.Add(B(chk_ALO_TCI_Status)); f.Add(F(numericUpDown_ALO_TCI_PercLevel));
+                    f.Add(NFC_Bits_Field(chk_ALO_TCI_Status)); f.Add(NFC_Value_Field(numericUpDown_ALO_TCI_PercLevel));
                     break;
                 case "ALO_TCI_MIN":
-                    f.Add(F(numericUpDown_ALO_TCI_MIN_PercLevel));
+                    f.Add(NFC_Value_Field(numericUpDown_ALO_TCI_MIN_PercLevel));
                     break;
                 case "ALO":
-                    f.Add(B(chk_ALO_Status)); f.Add(F(numericUpDown_ALO_Perc_Level));
+                    f.Add(NFC_Bits_Field(chk_ALO_Status)); f.Add(NFC_Value_Field(numericUpDown_ALO_Perc_Level));
                     break;
                 case "ALO_MIN":
-                    f.Add(F(numericUpDown_ALO_MIN_Perc_Level));
+                    f.Add(NFC_Value_Field(numericUpDown_ALO_MIN_Perc_Level));
                     break;
                 case "MIN_DIM_LEVEL":
-                    f.Add(B(chk_MIN_DIM_Status)); f.Add(F(numericUpDown_MIN_DIM_Perc_Level));
+                    f.Add(NFC_Bits_Field(chk_MIN_DIM_Status)); f.Add(NFC_Value_Field(numericUpDown_MIN_DIM_Perc_Level));
                     break;
                 case "DEVICE_TYPE":     // last byte: Set_NFC_SettigByte_Device_Type_51 | _52
-                    f.Add(B());
+                    f.Add(NFC_Bits_Field());
                     break;
                 case "BUS_POWER":       // DT49 integrated bus power supply
-                    f.Add(B(chk_Integrated_Bus_Power_Supply_Status));
+                    f.Add(NFC_Bits_Field(chk_Integrated_Bus_Power_Supply_Status));
                     break;
                 case "VLC":
-                    f.Add(B(chk_VLC_Function, chk_VLC_Random_PDU_Flag_Applied)); f.Add(F(numericUpDown_VLC_PDU));
+                    f.Add(NFC_Bits_Field(chk_VLC_Function, chk_VLC_Random_PDU_Flag_Applied)); f.Add(NFC_Value_Field(numericUpDown_VLC_PDU));
                     break;
             }
             return f.ToArray();

@@ -26,7 +26,6 @@ namespace Lettore_NFC
             this.txt_Command = new System.Windows.Forms.TextBox();
             this.btn_Send = new System.Windows.Forms.Button();
             this.btn_Dali_Commands = new System.Windows.Forms.Button();
-            this.btn_Clear = new System.Windows.Forms.Button();
             this.tmr_Read = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
@@ -157,23 +156,6 @@ namespace Lettore_NFC
             this.btn_Dali_Commands.UseVisualStyleBackColor = false;
             this.btn_Dali_Commands.Click += new System.EventHandler(this.btn_Dali_Commands_Click);
             // 
-            // btn_Clear
-            // 
-            this.btn_Clear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_Clear.BackColor = System.Drawing.Color.Silver;
-            this.btn_Clear.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btn_Clear.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.btn_Clear.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Gainsboro;
-            this.btn_Clear.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btn_Clear.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btn_Clear.Location = new System.Drawing.Point(608, 391);
-            this.btn_Clear.Name = "btn_Clear";
-            this.btn_Clear.Size = new System.Drawing.Size(80, 26);
-            this.btn_Clear.TabIndex = 10;
-            this.btn_Clear.Text = "CLEAR";
-            this.btn_Clear.UseVisualStyleBackColor = false;
-            this.btn_Clear.Click += new System.EventHandler(this.btn_Clear_Click);
-            // 
             // tmr_Read
             // 
             this.tmr_Read.Interval = 100;
@@ -185,7 +167,6 @@ namespace Lettore_NFC
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(700, 427);
-            this.Controls.Add(this.btn_Clear);
             this.Controls.Add(this.btn_Dali_Commands);
             this.Controls.Add(this.btn_Send);
             this.Controls.Add(this.txt_Command);
@@ -216,7 +197,6 @@ namespace Lettore_NFC
         private System.Windows.Forms.TextBox txt_Command;
         private System.Windows.Forms.Button btn_Send;
         private System.Windows.Forms.Button btn_Dali_Commands;
-        private System.Windows.Forms.Button btn_Clear;
         private System.Windows.Forms.Timer tmr_Read;
     }
 }

@@ -145,11 +145,6 @@ namespace Lettore_NFC
             f_Commands.Dispose();
         }
 
-        private void btn_Clear_Click(object sender, EventArgs e)
-        {
-            txt_Terminal.Clear();
-        }
-
         private void frm_TeraTerm_FormClosed(object sender, FormClosedEventArgs e)
         {
             Close_Port();

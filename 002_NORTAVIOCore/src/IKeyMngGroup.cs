@@ -1,4 +1,3 @@
-using NORTAVIO.Core.Enums;
 using LORNEBEX;
 
 

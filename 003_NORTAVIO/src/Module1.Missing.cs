@@ -22,10 +22,9 @@ internal unsafe partial class Module1
 
     internal static int DomainReferenceCount;
 
-    // the exit list holds function pointers; declared as void** because Mono cannot compile a pointer to a function pointer
-    internal static void** ExitListBegin;
+    internal static delegate*<void>* ExitListBegin;
 
-    internal static void** ExitListEnd;
+    internal static delegate*<void>* ExitListEnd;
 
     internal static uint ExitListSize;
 

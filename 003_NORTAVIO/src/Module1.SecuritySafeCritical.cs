@@ -19,7 +19,7 @@ internal unsafe partial class Module1
         if (shouldInit == true)
         {
             IntPtr tempExitList = Marshal.AllocHGlobal(128);
-            ExitListBegin = (void**)EncodePointer(tempExitList.ToPointer());
+            ExitListBegin = (delegate*<void>*)EncodePointer(tempExitList.ToPointer());
             ExitListEnd = ExitListBegin;
             ExitListSize = 32;
 

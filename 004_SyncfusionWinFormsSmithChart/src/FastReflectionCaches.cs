@@ -1,13 +1,10 @@
 namespace Syncfusion.WinForms.SmithChart
 {
     using System;
-    using System.Collections.Generic;
-    using System.Linq.Expressions;
     using System.Reflection;
 
     /// <summary>
-    /// Caches one accessor per property, so that data binding reads each member through a
-    /// compiled getter instead of reflection.
+    /// Gives the accessor of a property, through which data binding reads and writes each member.
     /// </summary>
     internal static class FastReflectionCaches
     {
@@ -15,21 +12,9 @@ namespace Syncfusion.WinForms.SmithChart
 
         private sealed class PropertyAccessorCacheImpl : IFastReflectionCache<PropertyInfo, IPropertyAccessor>
         {
-            private readonly Dictionary<PropertyInfo, IPropertyAccessor> accessors = new Dictionary<PropertyInfo, IPropertyAccessor>();
-
             public IPropertyAccessor Get(PropertyInfo key)
             {
-                lock (this.accessors)
-                {
-                    IPropertyAccessor accessor;
-                    if (!this.accessors.TryGetValue(key, out accessor))
-                    {
-                        accessor = new PropertyAccessor(key);
-                        this.accessors.Add(key, accessor);
-                    }
-
-                    return accessor;
-                }
+                return new PropertyAccessor(key);
             }
         }
 
@@ -40,16 +25,16 @@ namespace Syncfusion.WinForms.SmithChart
             public PropertyAccessor(PropertyInfo property)
             {
                 this.property = property;
-                ParameterExpression instance = Expression.Parameter(typeof(object), "instance");
-                Expression target = property.GetGetMethod(true).IsStatic ? null : Expression.Convert(instance, property.DeclaringType);
-                this.GetMethod = Expression.Lambda<Func<object, object>>(Expression.Convert(Expression.Property(target, property), typeof(object)), instance).Compile();
             }
 
-            public Func<object, object> GetMethod { get; private set; }
+            public Func<object, object> GetMethod
+            {
+                get { return this.GetValue; }
+            }
 
             public object GetValue(object instance)
             {
-                return this.GetMethod(instance);
+                return this.property.GetValue(instance, null);
             }
 
             public void SetValue(object instance, object value)

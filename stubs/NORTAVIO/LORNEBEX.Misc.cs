@@ -131,9 +131,3 @@ namespace LORNEBEX
         public int SetOutputsOff(bool o1, bool o2, bool o3) { return 0; }
     }
 }
-
-namespace LORNEBEX.Exceptions
-{
-    // NORTAVIO.Core names this namespace in `using` lines only; no type of it is used.
-    internal static class NamespaceMarker { }
-}

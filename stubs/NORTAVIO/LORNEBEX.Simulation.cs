@@ -37,10 +37,8 @@ namespace LORNEBEX
             get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Get("NORTAVIO_SIM_TAGS", "SimulatedTagsFile", "SimulatedTags.txt")); }
         }
 
-        internal static uint DeviceId
-        {
-            get { return uint.Parse(Get("NORTAVIO_SIM_DEVICE_ID", "SimulatedReaderDeviceID", "1")); }
-        }
+        /// <summary>Device id of the simulated reader (USB).</summary>
+        internal const uint DeviceId = 1;
 
         /// <summary>Baud rate of the simulated reader's serial port (found by FindBaudRate).</summary>
         internal const uint BaudRate = 38400;

@@ -1,6 +1,6 @@
 // Stand-in for the reader SDK layer LORNEBEX.TagHandler (tag handler classes of the reader SDK, for the simulated reader).
-// Class tree as NORTAVIO.Core's wrappers need it; each called operation answers the reader status (0, or a negative
-// error when the reader is not connected) with empty out values. Behaviour of the base classes: LORNEBEX.TagHandlers.cs.
+// Class tree as NORTAVIO.Core's wrappers need it; each called operation answers status 0 with empty out values.
+// Behaviour of the base classes (which answer a negative error when the reader is not connected): LORNEBEX.TagHandlers.cs.
 using System;
 using System.Collections.Generic;
 

@@ -115,10 +115,7 @@ namespace CrtImplementationDetails
         public ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException)
             : base(message, innerException)
         {
-            NestedException = nestedException;
         }
-
-        public Exception NestedException { get; private set; }
     }
 
     /// <summary>Runs the registered handlers when the domain unloads or the process exits.</summary>

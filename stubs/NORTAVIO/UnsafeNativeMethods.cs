@@ -36,17 +36,19 @@ internal static unsafe class UnsafeNativeMethods
         internal readonly Dictionary<string, string> FileInfo = new Dictionary<string, string>();
     }
 
+    // reader names: the Const.ReaderType identifier of each type without "ID_" (the first where two share a type)
     private static readonly Dictionary<uint, string> s_readerNames = new Dictionary<uint, string>
     {
-        { 0x1F, "ISC.M02" }, { 0x21, "ISC.M02.M8" }, { 0x29, "ISC.LR200" }, { 0x2A, "ISC.LR2000" }, { 0x2B, "ISC.LR2500-B" },
-        { 0x2C, "ISC.LR2500-A" }, { 0x2D, "ISC.LR1002" }, { 0x3C, "ISC.PRH101" }, { 0x3D, "ISC.PRH101-U" }, { 0x3E, "ISC.PRHD102" },
-        { 0x3F, "ISC.PRH102" }, { 0x40, "ISC.PRH200" }, { 0x47, "ISC.PRH100-U" }, { 0x48, "ISC.PRH100" }, { 0x49, "ISC.MR100-U" },
-        { 0x4A, "ISC.MR100 / ISC.PR100" }, { 0x4B, "ISC.MR200" }, { 0x4C, "ISC.MR101" }, { 0x4D, "ISC.MR102" }, { 0x4E, "ISC.MR101-U" },
-        { 0x32, "ISC.MU02" }, { 0x36, "ISC.MRU102" }, { 0x37, "ISC.MRU200" }, { 0x5B, "ISC.LRU1002" }, { 0x5C, "ISC.LRU1000" },
-        { 0x5D, "ISC.LRU2000" }, { 0x5E, "ISC.LRU3000" }, { 0x82, "ISC.ANT.U500/270-GA" }, { 0x83, "ISC.ANT.U500/270-DM" },
-        { 0x50, "CPR.M02" }, { 0x51, "CPR.02" }, { 0x52, "CPR40.xx-U" }, { 0x53, "CPR40.xx" }, { 0x54, "CPR50.xx" }, { 0x55, "CPR44.xx" },
-        { 0x56, "CPR30.xx" }, { 0x57, "CPR52.xx" }, { 0x58, "CPR.04-U" }, { 0x59, "CPR46.xx" }, { 0x6F, "CPR47.xx" }, { 0x72, "CPR74" },
-        { 0x64, "MAX50.xx" }, { 0x65, "MAXU1002" },
+        { 0x1F, "ISC_M02" }, { 0x21, "ISC_M02_M8" }, { 0x29, "ISC_LR200" }, { 0x2A, "ISC_LR2000" }, { 0x2B, "ISC_LR2500_B" },
+        { 0x2C, "ISC_LR2500_A" }, { 0x2D, "ISC_LR1002" }, { 0x3C, "ISC_PRH101" }, { 0x3D, "ISC_PRH101_U" },
+        { 0x3F, "ISC_PRH102" }, { 0x40, "ISC_PRH200" }, { 0x47, "ISC_PRH100_U" }, { 0x48, "ISC_PRH100" },
+        { 0x49, "ISC_MR100_U" }, { 0x4A, "ISC_MR100" }, { 0x4B, "ISC_MR200" }, { 0x4C, "ISC_MR101" }, { 0x4E, "ISC_MR101_U" },
+        { 0x4D, "ISC_MR102" }, { 0x3E, "ISC_PRHD102" }, { 0x32, "ISC_MU02" }, { 0x36, "ISC_MRU102" }, { 0x37, "ISC_MRU200" },
+        { 0x5B, "ISC_LRU1002" }, { 0x5C, "ISC_LRU1000" }, { 0x5D, "ISC_LRU2000" }, { 0x5E, "ISC_LRU3000" },
+        { 0x82, "ISC_ANTU_500_270_GA" }, { 0x83, "ISC_ANTU_500_270_DM" }, { 0x50, "CPRM02" }, { 0x51, "CPR02" },
+        { 0x52, "CPR40_XX_U" }, { 0x53, "CPR40_XX" }, { 0x54, "CPR50_XX" }, { 0x55, "CPR44_XX" }, { 0x56, "CPR30_XX" },
+        { 0x57, "CPR52_XX" }, { 0x58, "CPR04_U" }, { 0x59, "CPR46_XX" }, { 0x6F, "CPR47_XX" }, { 0x72, "CPR74" },
+        { 0x64, "MAX50_XX" }, { 0x65, "MAXU1002" },
     };
 
     // ISO/IEC 7816-6 IC manufacturer codes of the tag families the library knows

@@ -18,8 +18,7 @@ namespace Syncfusion.Windows.Forms.Events
 {
     public class ThemeChangedEventArgs : EventArgs
     {
-        public ThemeChangedEventArgs(string themeName) { ThemeName = themeName; }
-        public string ThemeName { get; }
+        public ThemeChangedEventArgs(string themeName) { }
     }
 
     public delegate void ThemeChangedEventHandler(object sender, ThemeChangedEventArgs e);

@@ -19,26 +19,21 @@ namespace Syncfusion.Styles
 
     public enum StyleModifyType { None, Override }
 
-    /// <summary>Handle of one style property: its value type and name.</summary>
+    /// <summary>Handle of one style property: its value type.</summary>
     public sealed class StyleInfoProperty
     {
-        internal StyleInfoProperty(Type type, string name) { PropertyType = type; PropertyName = name; }
+        internal StyleInfoProperty(Type type) { PropertyType = type; }
         internal Type PropertyType { get; }
-        internal string PropertyName { get; }
     }
 
     /// <summary>The property handles of one store type.</summary>
     public class StaticData
     {
-        private readonly List<StyleInfoProperty> properties = new List<StyleInfoProperty>();
-
         public StaticData(Type storeType, Type styleType, bool sortProperties) { }
 
         public StyleInfoProperty CreateStyleInfoProperty(Type type, string name)
         {
-            var sip = new StyleInfoProperty(type, name);
-            properties.Add(sip);
-            return sip;
+            return new StyleInfoProperty(type);
         }
     }
 

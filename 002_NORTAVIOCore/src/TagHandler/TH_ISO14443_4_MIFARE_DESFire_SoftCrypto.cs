@@ -1,6 +1,5 @@
 using System.Data;
 using LORNEBEX;
-using LORNEBEX.Exceptions;
 using LORNEBEX.TagHandler;
 
 

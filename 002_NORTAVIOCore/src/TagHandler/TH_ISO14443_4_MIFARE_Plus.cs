@@ -1,5 +1,4 @@
 using LORNEBEX;
-using LORNEBEX.Exceptions;
 using LORNEBEX.TagHandler;
 
 
