@@ -295,7 +295,7 @@ namespace Lettore_NFC
         private void btn_ST25_AOC_Real_Min_Max_Click(object sender, EventArgs e)
         {
             bol_ST25_AOC_Real_Unlocked = txt_AOC_Password.Text==Program.str_Password_ST25;
-            if (txt_AOC_Password.Text==Program.str_Password_ST25)
+            if (bol_ST25_AOC_Real_Unlocked)
             {
                 grp_ST25_Password.Visible               = true;
                 numericUpDown_AOC_Min_Real.Focus();
