@@ -298,6 +298,8 @@ namespace Lettore_NFC
 
         short AttemptsCount = 0, CountCheck = 0;
 
+        try { Reader.IPort.DisConnect(); } catch {}
+
         do
         {
           CountCheck++;

@@ -110,6 +110,7 @@ namespace LORNEBEX
             if (!Connected) throw new FedmException(Fail(SimErr.NOT_CONNECTED));
             m_info.IsMode0x00Read = true;
             m_info.ReaderType = (byte)m_readerType;
+            m_info.RfcSwVer = new byte[] { 0x03, 0x02, 0x00 };   // firmware version of the simulated reader
             m_info.m_deviceId = SimSettings.DeviceId;
             m_info.NoOfPeopleCounter = (byte)m_peopleCounters.Count;
             m_info.RfcDevID = BitConverter.GetBytes(m_info.m_deviceId);
