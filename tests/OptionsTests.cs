@@ -156,8 +156,12 @@ public class OptionsTests
     }
 
     // Runs a handler while a dialog of type T is open: check(dialog) runs on it, then it closes with OK.
-    static void WithDialog<T>(Action action, Action<T> check) where T : Form =>
-        App.AnswerDialogs(action, d => { if (!(d is T t)) return false; check(t); t.DialogResult = DialogResult.OK; return true; });
+    static void WithDialog<T>(Action action, Action<T> check) where T : Form
+    {
+        Exception failed = null;   // a failed check closes the dialog, then fails the test (instead of leaving it open)
+        App.AnswerDialogs(action, d => { if (!(d is T t)) return false; try { check(t); } catch (Exception e) { failed = e; } t.DialogResult = DialogResult.OK; return true; });
+        if (failed != null) throw failed;
+    }
 
     [Fact]
     public void CloEditorsShowTheTableOnTheChartAndReturnTheEditedCurve()
@@ -202,11 +206,11 @@ public class OptionsTests
         App.Get<RadioButton>(f, "rb_EDV_10_DimmingCurveLinear").Checked = true;
         WithDialog<frmTensioneCorrente>(() => App.Click(f, "btn_1_10_Chart_Click"), d =>
         {
-            d.numericUpDown_Current.Text = "600";                // linear curve: a point at DimOffV is off, as on the others
+            d.numericUpDown_Current.Text = "600";                // linear curve: the 0.6 V point at DimOffV 0.6 is off
             d.numericUpDown_EDV_10_MinCV.Value = 1.5m;
-            d.numericUpDown_EDV_10_DimOffVoltage.Value = 1.0m;
+            d.numericUpDown_EDV_10_DimOffVoltage.Value = 0.6m;
             App.Call(d, "SetTensioneCorrente1_Source");
-            Assert.Equal(0m, App.Get<DataSet>(d, "dsSource").Tables["TensioneCorrente"].Select("Tensione = 1.0")[0]["Corrente"]);
+            Assert.Equal(0m, App.Get<DataSet>(d, "dsSource").Tables["TensioneCorrente"].Select("Tensione = 0.6")[0]["Corrente"]);
             d.numericUpDown_EDV_10_MaxCV.Value = 8.5m;
             d.rb_EDV_10_DimmingCurveLinearSoft.Checked = true;
             Assert.Equal(85, App.Get<TrackBar>(d, "trackBar_EDV_10_MaxCV").Value);

@@ -75,9 +75,9 @@ namespace Lettore_NFC
                 {
                     for (int i = 0; i < nummaxcurve; i += 1)
                     {
-                        // The voltage is a running sum of 0.2. The comparisons below use this
-                        // unrounded sum, and only the stored value is rounded to one decimal.
-                        tensionecorrente = tensionecorrente + 0.2;
+                        // The voltage is a running sum of 0.2, rounded to one decimal at each step, so the
+                        // comparisons below use the same value that the table stores.
+                        tensionecorrente = Math.Round(tensionecorrente + 0.2, 1);
                         double corrente = (60 * (tensionecorrente - MinCV) / slope);
                         if (corrente < 0) { corrente = 0; }
                         // The order of the clamps matters. At or below DimOffV the current is forced
@@ -98,7 +98,7 @@ namespace Lettore_NFC
                     bool firstbend = true;
                     for (int i = 0; i < nummaxcurve; i += 1)
                     {
-                        tensionecorrente = tensionecorrente + 0.2;
+                        tensionecorrente = Math.Round(tensionecorrente + 0.2, 1);
                         // The factor is 50 instead of 60, so this line is 5/6 of the linear one.
                         // With the example values it gives 50 * 6 / 0.6 = 500 mA at 7 V and
                         // reaches the 600 mA cap only above MaxCV.
@@ -140,7 +140,7 @@ namespace Lettore_NFC
                     }
                     for (int i = 0; i < nummaxcurve; i += 1)
                     {
-                        tensionecorrente = tensionecorrente + 0.2;
+                        tensionecorrente = Math.Round(tensionecorrente + 0.2, 1);
                         // The current is 10 * base^V / slope. With base 1.45 and slope 0.6, 5 V
                         // gives about 107 mA and 10 V gives about 685 mA, which is capped at
                         // Current (600). Unlike the linear curves, there is no 8 mA floor above
