@@ -42,12 +42,14 @@ static class App
     public static System.Collections.Generic.List<string> AnswerDialogs(Action action, Func<Form, bool> keepOpen = null)
     {
         var seen = new System.Collections.Generic.List<string>();
+        Exception failed = null;   // a check that fails in keepOpen closes its dialog; the test then fails instead of hanging
         var t = new Timer { Interval = 100 };
         t.Tick += (s, e) =>
         {
             foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!d.Modal || (keepOpen != null && keepOpen(d))) continue;
+                try { if (!d.Modal || (keepOpen != null && keepOpen(d))) continue; }
+                catch (Exception x) { failed = failed ?? x; d.DialogResult = DialogResult.Cancel; continue; }
                 seen.Add(d.Text + "|" + string.Join("|", d.Controls.Cast<Control>().Select(c => c.Text)));
                 if (d.AcceptButton != null) d.AcceptButton.PerformClick();
                 else { d.DialogResult = DialogResult.OK; }
@@ -56,6 +58,7 @@ static class App
         t.Start();
         try { action(); }
         finally { t.Stop(); t.Dispose(); }
+        if (failed != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
         return seen;
     }
 

@@ -156,12 +156,8 @@ public class OptionsTests
     }
 
     // Runs a handler while a dialog of type T is open: check(dialog) runs on it, then it closes with OK.
-    static void WithDialog<T>(Action action, Action<T> check) where T : Form
-    {
-        Exception failed = null;   // a failed check closes the dialog, then fails the test (instead of leaving it open)
-        App.AnswerDialogs(action, d => { if (!(d is T t)) return false; try { check(t); } catch (Exception e) { failed = e; } t.DialogResult = DialogResult.OK; return true; });
-        if (failed != null) throw failed;
-    }
+    static void WithDialog<T>(Action action, Action<T> check) where T : Form =>
+        App.AnswerDialogs(action, d => { if (!(d is T t)) return false; check(t); t.DialogResult = DialogResult.OK; return true; });
 
     [Fact]
     public void CloEditorsShowTheTableOnTheChartAndReturnTheEditedCurve()
