@@ -21,6 +21,7 @@ using Syncfusion.Windows.Forms.Chart;
 		#region Private Construction
 		public CustomGalderexRender( ChartSeries series, int offset = 0 ) : base( series )
 		{
+			MidnightOffset = offset;
 		}
 		#endregion
 
@@ -66,7 +67,7 @@ using Syncfusion.Windows.Forms.Chart;
 					if(i > 0)
 					g.DrawLine(pen, p1, Puntografico);
 
-					RenderPoint(g, gp, brblue, brgreen , pen, p1, point, createdSerifFont, ref indicetext, Puntografico );
+					RenderPoint(g, gp, brblue, brgreen , pen, Puntografico, point, createdSerifFont, ref indicetext, p1 );
 					p1 = Puntografico;
 
 					if(i == 12)
@@ -74,12 +75,15 @@ using Syncfusion.Windows.Forms.Chart;
 						indicetext = arraylabelsBlue.Length -1;
 						RenderPoint(g, gp, brblue, brgreen, pen, p1, point, createdSerifFont, ref indicetext, p1);
 					}
+					gp.Dispose();
 						
 				}
 			}
 			g.DrawLine(solid, botmid, topmid);
 			createdSerifFont.Dispose();
 			brblue.Dispose();
+			brgreen.Dispose();
+			solid.Dispose();
 			pen.Dispose();
 		}
 
@@ -101,7 +105,7 @@ using Syncfusion.Windows.Forms.Chart;
 				PointF avgpoint = new PointF( ( lastpoint.X + Puntografico.X)/ 2f, Puntografico.Y );
 				PointF avgpoint2 = new PointF( avgpoint.X - 5f ,  avgpoint.Y - 35f );
 
-				if ( indextext <= arraylabelsBlue.Length)
+				if ( indextext < arraylabelsBlue.Length)
 				{
 					g.DrawString( arraylabelsBlue[indextext], font, brblue, pointoffset );
 					g.DrawString( arraylabelsGreen[indextext], font, brgreen, avgpoint2 );
