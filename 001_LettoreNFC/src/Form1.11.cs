@@ -412,6 +412,15 @@ namespace Lettore_NFC
                     Application.DoEvents();
                 }
             }
+            else
+            {
+                Program.Read_or_Write_Error = true;
+                textBox_Data.AppendText("Cannot write Dirty Byte correctly." + Environment.NewLine + Environment.NewLine);
+                this.Cursor = Cursors.Default;
+                lbl_Status.Text = "Cannot write Dirty Byte correctly";
+                System.Console.WriteLine("1 " + lbl_Status.Text);
+                Program.int_Exit_Code = 1;
+            }
         }
         //#####################################################
         //#####################################################
