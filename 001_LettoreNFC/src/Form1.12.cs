@@ -1312,6 +1312,12 @@ namespace Lettore_NFC
           {
             textBox_Data.AppendText(str_Tag_Index_New);
           }
+
+          if (Main_Args.Length != 0)
+          {
+            System.Environment.ExitCode = (int)Program.int_Exit_Code;
+            this.Close();
+          }
           return;
 
         }
