@@ -821,7 +821,7 @@ namespace Lettore_NFC
                                         else
                                         {
                                             lbl_Status.Text = "Error Reader";
-                                            textBox_Data.AppendText("Error Reader Tag:" + str_Error + System.Environment.NewLine + "DEVICE SUPPORTED." + System.Environment.NewLine);
+                                            textBox_Data.AppendText("Error Reader Tag:" + key + System.Environment.NewLine + "DEVICE SUPPORTED." + System.Environment.NewLine);
                                         }
                                     }
                                 } while (Program.Read_or_Write_Error == true && Program.int_Count_Error_bis<Program.Restart_Error_1);
