@@ -274,7 +274,7 @@ namespace Lettore_NFC
 
                                                 string[] Array_str_item_info_info = str_item_info.Split(';');
                                                 int int_Add_Hex;
-                                                if (Int32.TryParse(Array_str_item_info_info[0].Substring((Array_str_item_info_info[0].Length - 2), 2), out int_Add_Hex))
+                                                if (Array_str_item_info_info[0].Length >= 2 && Int32.TryParse(Array_str_item_info_info[0].Substring((Array_str_item_info_info[0].Length - 2), 2), out int_Add_Hex))
                                                 {
                                                     string int_Add_Hex_tmp = Elab_Zero_String((int_Add_Hex).ToString(), 2);
                                                     bool bol_Add_exist = true;
