@@ -114,6 +114,7 @@ namespace Lettore_NFC
                                 str_DALI_Serial_Response = "";
                                 string str_sprog_command = str_DALI_CMD + Environment.NewLine;
                                 sport_DALI.Write(str_sprog_command);
+                                sport_DALI.DataReceived -= new SerialDataReceivedEventHandler(sport_DataReceived);
                                 sport_DALI.DataReceived += new SerialDataReceivedEventHandler(sport_DataReceived);
                                 timer1.Enabled = true;
                                 timer1.Start();
@@ -232,6 +233,7 @@ namespace Lettore_NFC
                                     str_DALI_Serial_Response = "";
                                     string str_sprog_command = str_DALI_CMD + Environment.NewLine;
                                     sport_DALI.Write(str_sprog_command);
+                                    sport_DALI.DataReceived -= new SerialDataReceivedEventHandler(sport_DataReceived);
                                     sport_DALI.DataReceived += new SerialDataReceivedEventHandler(sport_DataReceived);
                                     timer1.Enabled = true;
                                     timer1.Start();
@@ -407,6 +409,7 @@ namespace Lettore_NFC
                                         str_DALI_Serial_Response = "";
                                         string str_sprog_command = str_DALI_CMD + Environment.NewLine;
                                         sport_DALI.Write(str_sprog_command);
+                                        sport_DALI.DataReceived -= new SerialDataReceivedEventHandler(sport_DataReceived);
                                         sport_DALI.DataReceived += new SerialDataReceivedEventHandler(sport_DataReceived);
                                         timer1.Enabled = true;
                                         timer1.Start();
@@ -511,6 +514,7 @@ namespace Lettore_NFC
                                             str_DALI_Serial_Response = "";
                                             string str_sprog_command = str_DALI_CMD + Environment.NewLine;
                                             sport_DALI.Write(str_sprog_command);
+                                            sport_DALI.DataReceived -= new SerialDataReceivedEventHandler(sport_DataReceived);
                                             sport_DALI.DataReceived += new SerialDataReceivedEventHandler(sport_DataReceived);
                                             timer1.Enabled = true;
                                             timer1.Start();
@@ -612,6 +616,7 @@ namespace Lettore_NFC
                                                 str_DALI_Serial_Response = "";
                                                 string str_sprog_command = str_DALI_CMD + Environment.NewLine;
                                                 sport_DALI.Write(str_sprog_command);
+                                                sport_DALI.DataReceived -= new SerialDataReceivedEventHandler(sport_DataReceived);
                                                 sport_DALI.DataReceived += new SerialDataReceivedEventHandler(sport_DataReceived);
                                                 timer1.Enabled = true;
                                                 timer1.Start();
@@ -691,6 +696,7 @@ namespace Lettore_NFC
                                                     str_DALI_Serial_Response = "";
                                                     string str_sprog_command = str_DALI_CMD + Environment.NewLine;
                                                     sport_DALI.Write(str_sprog_command);
+                                                    sport_DALI.DataReceived -= new SerialDataReceivedEventHandler(sport_DataReceived);
                                                     sport_DALI.DataReceived += new SerialDataReceivedEventHandler(sport_DataReceived);
                                                     timer1.Enabled = true;
                                                     timer1.Start();

@@ -571,7 +571,7 @@ namespace Lettore_NFC
                         {
                             if ((bol_Select_All_Device))
                             {
-                                if (listBox_DALI_Device.Items.Count > 0) { listBox_DALI_Device.SelectedIndex = 1; }
+                                if (listBox_DALI_Device.Items.Count > 1) { listBox_DALI_Device.SelectedIndex = 1; }
                                 Application.DoEvents();
                                 bol_Select_All_Device = false;
 
@@ -631,6 +631,7 @@ namespace Lettore_NFC
                     string str = str_DALI_Command + Environment.NewLine;
 
                     sport_DALI.Write(str);
+                    sport_DALI.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(sport_DataReceived);
                     sport_DALI.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(sport_DataReceived);
 
                     Application.DoEvents();

@@ -29,6 +29,7 @@ namespace Lettore_NFC
                         textBox_Data.AppendText(Environment.NewLine + str_Command_x + Environment.NewLine);
                         string str_Send_Command = str_Command_x + Environment.NewLine;
                         sport_DALI.Write(str_Send_Command);
+                        sport_DALI.DataReceived -= new SerialDataReceivedEventHandler(sport_DataReceived);
                         sport_DALI.DataReceived += new SerialDataReceivedEventHandler(sport_DataReceived);
 
                         Timer timer_DALI = new Timer();
