@@ -66,7 +66,7 @@ namespace Lettore_NFC
                     }
                     while (bool_DALI_Command_OK == false && !Program.bol_Stop_Dali);
                     timer_DALI.Stop();
-                    if (str_DALI_Serial_Response.IndexOf("0x") > 0)
+                    if (str_DALI_Serial_Response.IndexOf("0x") > 0 && str_DALI_Serial_Response.Length >= str_DALI_Serial_Response.IndexOf("0x") + 4)
                     {
                         string str_Int_Response = str_DALI_Serial_Response.Substring(str_DALI_Serial_Response.IndexOf("0x") + 2, 2);
                         if (str_Int_Response == "NO")
@@ -183,6 +183,8 @@ namespace Lettore_NFC
                     if (bol_error_Port_Dali)
                     {
                         bol_error_Port_Dali = false;
+                        Interface_DALI_Enable(true, true);
+                        this.Cursor = Cursors.Default;
                         return;
                     }
 
@@ -191,6 +193,8 @@ namespace Lettore_NFC
                         DALI_Command_Multiple("c160", Program.int_Limit_Cmd_DALI);
                         if (DALI_Command_GetValue(10) < 0m)
                         {
+                            Interface_DALI_Enable(true, true);
+                            this.Cursor = Cursors.Default;
                             return;
                         }
 
@@ -330,7 +334,10 @@ namespace Lettore_NFC
             _StringFlags.Alignment = StringAlignment.Near;
             _StringFlags.LineAlignment = StringAlignment.Center;
             g.DrawString(_TabPage.Text, _TabFont, _TextBrush,
-                _TabBounds, new StringFormat(_StringFlags)); 
+                _TabBounds, _StringFlags);
+            _StringFlags.Dispose();
+            _TabFont.Dispose();
+            _TextBrush.Dispose();
         }
 
         private void Interface_DALI_Enable(Boolean? bol_Enable_Primary_Cmd = true, Boolean? bol_Enable_Dali_Cmd = true)
