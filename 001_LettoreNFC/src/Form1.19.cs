@@ -1437,7 +1437,7 @@ namespace Lettore_NFC
                         this.DS_Headers.Tables.Add(Program.f_Config.DS_Config_Load.Tables[1].Copy());
                     }
 
-                    if (Program.f_Config.DS_Config_Load.Tables[2] != null)
+                    if (Program.f_Config.DS_Config_Load.Tables.Count > 2 && Program.f_Config.DS_Config_Load.Tables[2] != null)
                     {
                         string str_Info_Header;
 
