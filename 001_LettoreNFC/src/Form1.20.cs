@@ -399,7 +399,7 @@ namespace Lettore_NFC
                     if ((chk_DC_EMERGENCY_01.Checked == true) || (bol_chk_DC_EMERGENCY_02 == true) || (bol_chk_DC_EMERGENCY_03 == true) || (bol_chk_DC_EMERGENCY_04 == true))
                     { Selected.chk_DC_Emergency.Checked = true; }
                     if (chk_DC_EMERGENCY_01.Enabled == false)
-                    { Selected.chk_DC_Emergency.Checked = false; }
+                    { Selected.chk_DC_Emergency.Enabled = false; Selected.chk_DC_Emergency.Checked = false; }
                 }
 
 
@@ -408,7 +408,7 @@ namespace Lettore_NFC
                     if ((chk_DC_EMERGENCY_01.Checked == true) || (bol_chk_DC_EMERGENCY_02 == true) || (bol_chk_DC_EMERGENCY_03 == true))
                     { Selected.chk_DC_Emergency.Checked = true; }
                     if (chk_DC_EMERGENCY_01.Enabled == false)
-                    { Selected.chk_DC_Emergency.Checked = false; }
+                    { Selected.chk_DC_Emergency.Enabled = false; Selected.chk_DC_Emergency.Checked = false; }
                 }
 
                 if ((Program.str_Program_Type == "NFC_TCI_ST25") || (grp_DC_EMERGENCY_Settings.Enabled == false))
