@@ -920,7 +920,8 @@ namespace Lettore_NFC
             str_DALI_Serial_Response_SB = new StringBuilder();
             str_DALI_Serial_Response = "";
 
-            Main_Commands(txt_DALI_Command.Text.Trim());
+            string str_Cmd_Text = txt_DALI_Command.Text.Trim();
+            Main_Commands(str_Cmd_Text.Substring(str_Cmd_Text.IndexOf('#') + 1));
 
             if (DALI_Command_Error_Stop)
             {
