@@ -241,7 +241,10 @@ namespace Lettore_NFC
                         // Draw the background of the ListBox control for each item.
                         e.DrawBackground();
 
-                        e.Graphics.DrawString(this.listBox_DALI_Device.Items[e.Index].ToString(), new System.Drawing.Font("Arial", 10, FontStyle.Bold), Brushes.Black, e.Bounds);
+                        using (System.Drawing.Font _font = new System.Drawing.Font("Arial", 10, FontStyle.Bold))
+                        {
+                            e.Graphics.DrawString(this.listBox_DALI_Device.Items[e.Index].ToString(), _font, Brushes.Black, e.Bounds);
+                        }
 
                         e.DrawFocusRectangle();
 
@@ -255,7 +258,10 @@ namespace Lettore_NFC
                         // Draw the background of the ListBox control for each item.
                         e.DrawBackground();
 
-                        e.Graphics.DrawString(this.listBox_DALI_Device.Items[e.Index].ToString(), new System.Drawing.Font("Arial", 10, FontStyle.Italic), Brushes.Black, e.Bounds);
+                        using (System.Drawing.Font _font = new System.Drawing.Font("Arial", 10, FontStyle.Italic))
+                        {
+                            e.Graphics.DrawString(this.listBox_DALI_Device.Items[e.Index].ToString(), _font, Brushes.Black, e.Bounds);
+                        }
 
                         e.DrawFocusRectangle();
 
@@ -267,7 +273,10 @@ namespace Lettore_NFC
                         // Draw the background of the ListBox control for each item.
                         e.DrawBackground();
 
-                        e.Graphics.DrawString(this.listBox_DALI_Device.Items[e.Index].ToString(), new System.Drawing.Font("Arial", 10, FontStyle.Bold), Brushes.DarkBlue, e.Bounds);
+                        using (System.Drawing.Font _font = new System.Drawing.Font("Arial", 10, FontStyle.Bold))
+                        {
+                            e.Graphics.DrawString(this.listBox_DALI_Device.Items[e.Index].ToString(), _font, Brushes.DarkBlue, e.Bounds);
+                        }
 
                         e.DrawFocusRectangle();
                     }
