@@ -55,7 +55,7 @@ namespace Lettore_NFC
 					        if (Program.str_Host_Type == "USB")
 					        {
 
-                       					if (Main_Args.Length != 0)
+                       					if (Main_Args.Length > 1)
                         				{
 							                    do
 							                    {
@@ -298,7 +298,7 @@ namespace Lettore_NFC
 									if (Program.str_Host_Type == "USB")
 									{
 
-											if (Main_Args.Length != 0)
+											if (Main_Args.Length > 1)
 											{
 												do
 												{

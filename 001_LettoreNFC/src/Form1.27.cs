@@ -557,8 +557,8 @@ namespace Lettore_NFC
                 }
                 else
                 {
-                    str_SELECT = "Tag = '" + str_Tag_Filter + "' AND Error = true AND Data_Write = MAX(Data_Write)";
-                    if (DS_Check_TAG.Tables[0].Select(str_SELECT).Length > 0 && !bool_Error)
+                    DataRow[] dtrow_TAG = DS_Check_TAG.Tables[0].Select(str_SELECT, "Data_Write DESC");
+                    if (dtrow_TAG.Length > 0 && Convert.ToBoolean(dtrow_TAG[0]["Error"]) && !bool_Error)
                     {
                         if (!chk_NFC_No_Duplicate.Checked)
                         {
@@ -738,7 +738,7 @@ namespace Lettore_NFC
                     if (Program.str_Host_Type == "USB")
                     {
                         //AGGIUNTO PER GESTIONE 2 DISPOSITIVI COLLEGATI CONTEMPORANEAMENTE
-                        if (Main_Args.Length > 0)
+                        if (Main_Args.Length > 1)
                         {
                             do
                             {

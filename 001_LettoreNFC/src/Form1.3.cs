@@ -620,7 +620,7 @@ namespace Lettore_NFC
 
                         if ((Program.str_Host_Type == "USB"))
                         {
-                            if (Main_Args.Length != 0)
+                            if (Main_Args.Length > 1)
                             {
                                 do
                                 {

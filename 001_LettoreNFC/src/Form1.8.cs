@@ -306,7 +306,7 @@ namespace Lettore_NFC
           AttemptsCount++;
           if (Program.str_Host_Type == "USB")
           {
-            if (Main_Args.Length != 0)
+            if (Main_Args.Length > 1)
             {
               do
               {
