@@ -323,6 +323,7 @@ namespace Lettore_NFC
                 process.StartInfo       = startInfo;
                 process.Start();
                 process.WaitForExit();
+                process.Dispose();
                 Application.DoEvents();
 
             }
