@@ -312,6 +312,12 @@ namespace Lettore_NFC
         }
         private void btn_DALI_DTR0_LoadData_Click(object sender, EventArgs e)
         {
+            if (this.listBox_DALI_Device.SelectedItem.ToString() == "ALL_DEVICES")
+            {
+                System.Windows.Forms.MessageBox.Show("You must select a valid device (not ALL_DEVICES)", "Alert", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                return;
+            }
+
             this.str_DALI_Serial_Response_SB = new System.Text.StringBuilder();
             this.str_DALI_Serial_Response = "";
 
