@@ -237,7 +237,7 @@ namespace Lettore_NFC
                 do {
                     shr++;
                     if (Program.str_Host_Type == "USB") {
-                    	if (Main_Args.Length != 0) {
+                    	if (Main_Args.Length > 1) {
                             do {
     	                        shr_cont++;
     	                        try
@@ -372,7 +372,7 @@ namespace Lettore_NFC
                         #endregion
                         return bool_fnc;
                     }
-                    catch
+                    catch (InvalidCastException)
                     {
                         foreach (TH_ISO15693_STM tag in col)
                         {
