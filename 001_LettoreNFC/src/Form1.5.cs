@@ -40,7 +40,7 @@ namespace Lettore_NFC
                 if (dicRSSI.Length != 0 && dicRSSI[index] != null)
                 {
                     Dictionary<byte, IBrmTableGroup.BrmTableItem.RssiItem> dictionary = dicRSSI[index];
-                    for (byte key = 1; (int)key < dicRSSI.Length; ++key)
+                    foreach (byte key in dictionary.Keys)
                     {
                         IBrmTableGroup.BrmTableItem.RssiItem rssiItem;
                         if (dictionary.TryGetValue(key, out rssiItem))
