@@ -374,7 +374,7 @@ namespace Lettore_NFC
                         #region WRITE LOG
                         try
                         {
-                            if (Main_Args.Length > 1)
+                            if (Main_Args.Length > 2)
                             {
                                 Program.str_Folder_Save_LOG = Main_Args[2].ToString().TrimEnd();
 
@@ -2020,7 +2020,7 @@ namespace Lettore_NFC
                                     DS_Headers.Tables.Add(DS_Config_Load.Tables[1].Copy());
                                 }
 
-                                if (DS_Config_Load.Tables[2] != null)
+                                if (DS_Config_Load.Tables.Count > 2 && DS_Config_Load.Tables[2] != null)
                                 {
                                     //INFO HEADER
                                     //INFO URL
