@@ -66,6 +66,7 @@ namespace Lettore_NFC
         private Button btn_OK;
         private Button btn_SaveConfig;
         private Label lbl_Count;
+        private bool bol_Cancelled;
         #endregion VARIABLES
 
         #region FUNZIONI (FUNCTIONS)
@@ -271,6 +272,7 @@ namespace Lettore_NFC
             // bol_Cancel_Operation also suppresses the error message in the tick's catch block, so
             // a reader failure after cancelling shows no dialog.
             Program.bol_Cancel_Operation = true;
+            bol_Cancelled = true;
             /*
              * Chiudo la Form
              */
@@ -435,6 +437,10 @@ namespace Lettore_NFC
                 // Pumps pending messages so the form repaints and buttons such as Cancel can
                 // respond between the command and the inventory.
                 Application.DoEvents();
+                if (bol_Cancelled)
+                {
+                    return;
+                }
                 /*
                  * Ottengo la lista della Tag NFC
                  */
@@ -513,6 +519,10 @@ namespace Lettore_NFC
                  * Refresh della LID
                  */
                 Application.DoEvents();
+                if (bol_Cancelled)
+                {
+                    return;
+                }
                 /*
                  * Controllo di uscire dalla funzione
                  */
