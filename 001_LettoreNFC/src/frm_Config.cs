@@ -107,14 +107,16 @@ namespace Lettore_NFC
                 saveFileDialog1.ShowDialog();
                 if(saveFileDialog1.FileName != "")
                 {
-                    FileStream fs = new FileStream(saveFileDialog1.FileName, System.IO.FileMode.Create);
+                    using (FileStream fs = new FileStream(saveFileDialog1.FileName, System.IO.FileMode.Create))
                     // Encoding.Unicode writes UTF-16. Closing the XmlTextWriter also closes the
                     // underlying FileStream fs.
-                    XmlTextWriter m_streamWriter = new XmlTextWriter(fs, System.Text.Encoding.Unicode);
-                    this.DS_Config_Save.WriteXml(m_streamWriter);
-                    System.Windows.Forms.Application.DoEvents();
-                    m_streamWriter.Close();
-                    m_streamWriter.Dispose();
+                    using (XmlTextWriter m_streamWriter = new XmlTextWriter(fs, System.Text.Encoding.Unicode))
+                    {
+                        this.DS_Config_Save.WriteXml(m_streamWriter);
+                        System.Windows.Forms.Application.DoEvents();
+                        m_streamWriter.Close();
+                        m_streamWriter.Dispose();
+                    }
                     System.Windows.Forms.Application.DoEvents();
                     System.IO.FileInfo file = new System.IO.FileInfo(saveFileDialog1.FileName); 
                     // Remembers the folder so the next save or load dialog opens there.
@@ -157,14 +159,16 @@ namespace Lettore_NFC
                     // DataSet.Clone copies the tables, columns and constraints without any rows.
                     // The file is therefore read into the same structure that save produces.
                     this.DS_Config_Load = this.DS_Config_Save.Clone();
-                    XmlTextReader m_streamReader = new XmlTextReader(file);
-                    // With no resolver, the reader does not fetch external resources such as DTDs
-                    // that the file references.
-                    m_streamReader.XmlResolver = null;
-                    this.DS_Config_Load.ReadXml(m_streamReader);
-                    System.Windows.Forms.Application.DoEvents();
-                    m_streamReader.Close();
-                    m_streamReader.Dispose();
+                    using (XmlTextReader m_streamReader = new XmlTextReader(file))
+                    {
+                        // With no resolver, the reader does not fetch external resources such as DTDs
+                        // that the file references.
+                        m_streamReader.XmlResolver = null;
+                        this.DS_Config_Load.ReadXml(m_streamReader);
+                        System.Windows.Forms.Application.DoEvents();
+                        m_streamReader.Close();
+                        m_streamReader.Dispose();
+                    }
                     System.IO.FileInfo f = new System.IO.FileInfo(this.openFileDialog1.FileName);
                     Program.str_Initial_Directory = f.DirectoryName;
                     System.Windows.Forms.Application.DoEvents();
@@ -212,12 +216,14 @@ namespace Lettore_NFC
                     // A fresh DataSet has no schema, so ReadXml infers tables and columns from the
                     // file itself rather than from DS_Config_Save.
                     this.DS_Config_Load = new DataSet();
-                    XmlTextReader m_streamReader = new XmlTextReader(file);
-                    m_streamReader.XmlResolver = null;
-                    this.DS_Config_Load.ReadXml(m_streamReader);
-                    System.Windows.Forms.Application.DoEvents();
-                    m_streamReader.Close();
-                    m_streamReader.Dispose();
+                    using (XmlTextReader m_streamReader = new XmlTextReader(file))
+                    {
+                        m_streamReader.XmlResolver = null;
+                        this.DS_Config_Load.ReadXml(m_streamReader);
+                        System.Windows.Forms.Application.DoEvents();
+                        m_streamReader.Close();
+                        m_streamReader.Dispose();
+                    }
                     System.Windows.Forms.Application.DoEvents();
                     MessageBox.Show("Configuration data loaded correctly", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -247,13 +253,15 @@ namespace Lettore_NFC
                         // the silent re-read branch above.
                         Program.str_File_Library_Name_Full = str_path_Config_Loaded;
                         this.DS_Config_Load = new DataSet();
-                        XmlTextReader m_streamReader = new XmlTextReader(str_Config_file);
-                        m_streamReader.XmlResolver = null;
-                        this.DS_Config_Load.ReadXml(m_streamReader);
-                        System.Windows.Forms.Application.DoEvents();
-                        m_streamReader.Close();
-                        m_streamReader.Dispose();
-                        System.IO.FileInfo file_Info = new System.IO.FileInfo(this.openFileDialog1.FileName);
+                        using (XmlTextReader m_streamReader = new XmlTextReader(str_Config_file))
+                        {
+                            m_streamReader.XmlResolver = null;
+                            this.DS_Config_Load.ReadXml(m_streamReader);
+                            System.Windows.Forms.Application.DoEvents();
+                            m_streamReader.Close();
+                            m_streamReader.Dispose();
+                        }
+                        System.IO.FileInfo file_Info = new System.IO.FileInfo(str_Config_file);
                         Program.str_Initial_Directory = file_Info.DirectoryName;
                         System.Windows.Forms.Application.DoEvents();
                         if (chk_Upload.Checked == true)

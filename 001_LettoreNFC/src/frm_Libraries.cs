@@ -342,11 +342,12 @@ namespace Lettore_NFC
                         // The whole file is read into memory and then written with File.Create,
                         // which replaces any existing local file of that name.
                         byte[] dr = wc.DownloadData(ftpUrl + @"\" + newFile.ToString());
-                        FileStream fs = System.IO.File.Create(str_Target_File);
-
-                        fs.Write(dr, 0, dr.Length);
-                        fs.Close();
-                        fs.Dispose();
+                        using (FileStream fs = System.IO.File.Create(str_Target_File))
+                        {
+                            fs.Write(dr, 0, dr.Length);
+                            fs.Close();
+                            fs.Dispose();
+                        }
                         newFile.ToString();
                         Application.DoEvents();
                     }
