@@ -268,14 +268,14 @@ namespace Lettore_NFC
                     request.Method = WebRequestMethods.Ftp.ListDirectory;
                     request.Credentials = new NetworkCredential(Program.FTP_User, Program.FTP_Password);
 
-                    FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-
-                    StreamReader streamReader = new StreamReader(response.GetResponseStream());
-
-                    string names = streamReader.ReadToEnd();
-                    streamReader.Close();
-                    response.Close();
-                    FileList = names.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                    using (FtpWebResponse response = (FtpWebResponse)request.GetResponse())
+                    using (StreamReader streamReader = new StreamReader(response.GetResponseStream()))
+                    {
+                        string names = streamReader.ReadToEnd();
+                        streamReader.Close();
+                        response.Close();
+                        FileList = names.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                    }
                 }
                 catch (Exception er)
                 {
@@ -600,15 +600,21 @@ namespace Lettore_NFC
 
                     Program.f_Config.DS_Config_Load = new DataSet();
                     XmlTextReader xmlre = new XmlTextReader(str_File_Xml_Config_Loaded);
-                    // With no resolver, external DTDs and entities referenced in the file are not
-                    // fetched while reading.
-                    xmlre.XmlResolver = null;
-                    // ReadXml on an empty DataSet infers tables and columns from the document's
-                    // structure.
-                    Program.f_Config.DS_Config_Load.ReadXml(xmlre);
-                    Application.DoEvents();
-                    xmlre.Close();
-                    xmlre.Dispose();
+                    try
+                    {
+                        // With no resolver, external DTDs and entities referenced in the file are not
+                        // fetched while reading.
+                        xmlre.XmlResolver = null;
+                        // ReadXml on an empty DataSet infers tables and columns from the document's
+                        // structure.
+                        Program.f_Config.DS_Config_Load.ReadXml(xmlre);
+                        Application.DoEvents();
+                    }
+                    finally
+                    {
+                        xmlre.Close();
+                        xmlre.Dispose();
+                    }
 
                     FileInfo fi_P = new FileInfo(openFileDialog1.FileName);
                     // The folder of the loaded file becomes the shared starting directory for
