@@ -217,10 +217,10 @@ namespace Lettore_NFC
             }
             if (lbl_Status.Text == "READ")
             {
-                // In READ mode CLO requires AOC. If AOC was unchecked, this assignment runs
+                // In READ mode CLO and Function 1-10 require AOC. If AOC was unchecked, this assignment runs
                 // chk_AOC_CheckedChanged, so the caller sees bol_Change_AOC and bol_Check_AOC
                 // true. If AOC was already checked, no event fires and its flags stay false.
-                if (chk_CLO.Checked == true)
+                if (chk_CLO.Checked == true || chk_Function_1_10.Checked == true)
                 {
                     chk_AOC.Checked = true;
                 }
