@@ -210,6 +210,8 @@ namespace NORTAVIO.Core
                         return "FCC: Malaysia";
                     case FCC.KOREA:
                         return "FCC: Korea";
+                    case FCC.MANUAL:
+                        return "FCC: manual";
                     default:
                         return "Unknown region";
                 }
