@@ -1113,7 +1113,7 @@ namespace NORTAVIO.Core {
 			/// <summary>
 			/// diese Fehlermeldung ist für zukünftige Prüfungen vorgesehen.
 			/// </summary>
-			public const int REENUMERATE_TARGET  = -4120 ;/*!< Reconnection with unexpected reader or port via power switch failed (Reconnect to LRU is not possible).*/
+			public const int REENUMERATE_TARGET  = -420 ;/*!< Reconnection with unexpected reader or port via power switch failed (Reconnect to LRU is not possible).*/
 			/// <summary>
 			/// Datei nicht gefunden.
 			/// </summary>
