@@ -414,7 +414,7 @@ namespace NORTAVIO.Core
                     Dictionary<byte, LORNEBEX.FedmIscRssiItem> tabItems = new Dictionary<byte, LORNEBEX.FedmIscRssiItem>();
                     tabItems = m_TabItem.GetRSSI();
 
-                    for (byte no = 1; no < 4; no++)
+                    for (byte no = 1; no <= 4; no++)
                     {
                         LORNEBEX.FedmIscRssiItem tabItem;
 
