@@ -83,7 +83,12 @@ namespace NORTAVIO.Core {
 				option.KeepAliveIdleTime = m_opt.KeepAliveIdleTime;
 				option.KeepAliveIntervalTime = m_opt.KeepAliveIntervalTime;
 				this.m_NotificationListener = listener;
-				this.m_Reader.StartAsyncTask(TASK_NOTIFICATION, this.m_InnerSubscriber, option);
+				try {
+					this.m_Reader.StartAsyncTask(TASK_NOTIFICATION, this.m_InnerSubscriber, option);
+				} catch {
+					this.m_NotificationListener = null;
+					throw;
+				}
 			} catch (LORNEBEX.FedmException ex) {
 				throw new FeException(ex);
 			} catch (LORNEBEX.FePortDriverException ex) {
@@ -127,7 +132,12 @@ namespace NORTAVIO.Core {
 				option.AuthentKey = authentKey;
 
 				this.m_NotificationListener = listener;
-				this.m_Reader.StartAsyncTask(TASK_NOTIFICATION, this.m_InnerSubscriber, option);
+				try {
+					this.m_Reader.StartAsyncTask(TASK_NOTIFICATION, this.m_InnerSubscriber, option);
+				} catch {
+					this.m_NotificationListener = null;
+					throw;
+				}
 			} catch (LORNEBEX.FedmException ex) {
 				throw new FeException(ex);
 			} catch (LORNEBEX.FePortDriverException ex) {
@@ -151,10 +161,15 @@ namespace NORTAVIO.Core {
 				LORNEBEX.FedmTaskOption option = new LORNEBEX.FedmTaskOption();
 				option.InventoryTimeout = timeout;
 				this.m_InventoryListener = listener;
-				if (repetitive) {
-					this.m_Reader.StartAsyncTask(TASK_INVENTORY_REPETITIVE, this.m_InnerSubscriber, option);
-				} else {
-					this.m_Reader.StartAsyncTask(TASK_INVENTORY_ONCE, this.m_InnerSubscriber, option);
+				try {
+					if (repetitive) {
+						this.m_Reader.StartAsyncTask(TASK_INVENTORY_REPETITIVE, this.m_InnerSubscriber, option);
+					} else {
+						this.m_Reader.StartAsyncTask(TASK_INVENTORY_ONCE, this.m_InnerSubscriber, option);
+					}
+				} catch {
+					this.m_InventoryListener = null;
+					throw;
 				}
 			} catch (LORNEBEX.FedmException ex) {
 				throw new FeException(ex);
@@ -190,10 +205,15 @@ namespace NORTAVIO.Core {
 				option.CryptoMode = true;
 				option.AuthentKey = authentKey;
 				this.m_InventoryListener = listener;
-				if (repetitive) {
-					this.m_Reader.StartAsyncTask(TASK_INVENTORY_REPETITIVE, this.m_InnerSubscriber, option);
-				} else {
-					this.m_Reader.StartAsyncTask(TASK_INVENTORY_ONCE, this.m_InnerSubscriber, option);
+				try {
+					if (repetitive) {
+						this.m_Reader.StartAsyncTask(TASK_INVENTORY_REPETITIVE, this.m_InnerSubscriber, option);
+					} else {
+						this.m_Reader.StartAsyncTask(TASK_INVENTORY_ONCE, this.m_InnerSubscriber, option);
+					}
+				} catch {
+					this.m_InventoryListener = null;
+					throw;
 				}
 			} catch (LORNEBEX.FedmException ex) {
 				throw new FeException(ex);
