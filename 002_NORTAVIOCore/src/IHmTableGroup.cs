@@ -429,6 +429,8 @@ namespace NORTAVIO.Core
                 Array.Copy(tabItem.rxDB_TidBank, 0, rxDB_TidBank, 0, tabItem.rxDB_TidBank.Length);
                 txDB_ResBank = new byte[tabItem.txDB_ResBank.Length];
                 Array.Copy(tabItem.txDB_ResBank, 0, txDB_ResBank, 0, tabItem.txDB_ResBank.Length);
+                rxDB_ResBank = new byte[tabItem.rxDB_ResBank.Length];
+                Array.Copy(tabItem.rxDB_ResBank, 0, rxDB_ResBank, 0, tabItem.rxDB_ResBank.Length);
             }
 
             /// <summary>

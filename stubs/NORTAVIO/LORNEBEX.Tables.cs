@@ -31,7 +31,7 @@ namespace LORNEBEX
         public byte AFI, CID, DRI, DSI, DsfID, FSCI, FWI, ICRef;
         public byte IDDT, NAD, blockSize, chipID, optInfo, protoInfo, trInfo, transponderType;
         public byte[] class1Gen2PC = new byte[0], class1Gen2XPC_W1 = new byte[0], rxDB_EpcBank = new byte[0], rxDB_TidBank = new byte[0], rxPubData = new byte[0], securityStatus = new byte[0], txDB_EpcBank = new byte[0], txDB_ResBank = new byte[0];
-        public byte[] txDB_TidBank = new byte[0], txPubData = new byte[0], uid = new byte[0];
+        public byte[] rxDB_ResBank = new byte[0], txDB_TidBank = new byte[0], txPubData = new byte[0], uid = new byte[0];
         public bool isAFI, isBlockSizeSet, isISO14443_4Info, isRSSI, isSelected, isSysInfo, isUid;
         public long memSize;
 
