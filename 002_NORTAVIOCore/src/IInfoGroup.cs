@@ -1153,13 +1153,13 @@ namespace NORTAVIO.Core
             public class WlanInfo
             {
                 /// <summary>mac</summary>
-                private Mac mac;
+                public Mac mac;
                 /// <summary>ip</summary>
-                private IpAddress ip;
+                public IpAddress ip;
                 /// <summary>nm</summary>
-                private Netmask nm;
+                public Netmask nm;
                 /// <summary>gw</summary>
-                private Gateway gw;
+                public Gateway gw;
 
                 // internal constructor (parent: FEDM.Core.IInfoGroup.ReaderInfo)
                 internal WlanInfo(FedmIscReaderInfo info)
@@ -1656,9 +1656,9 @@ namespace NORTAVIO.Core
 
                     public Mux2(FedmIscReaderDiagnostic diag)
                     {
-                        MuxStatus = diag.MuxStatus_Out1;
-                        MuxPhaseError_LT50R = diag.MuxPhaseError_LT50R_Out1;
-                        MuxPhaseError_GT50R = diag.MuxPhaseError_GT50R_Out1;
+                        MuxStatus = diag.MuxStatus_Out2;
+                        MuxPhaseError_LT50R = diag.MuxPhaseError_LT50R_Out2;
+                        MuxPhaseError_GT50R = diag.MuxPhaseError_GT50R_Out2;
                     }
                 }
 
@@ -1679,9 +1679,9 @@ namespace NORTAVIO.Core
 
                     public Mux3(FedmIscReaderDiagnostic diag)
                     {
-                        MuxStatus = diag.MuxStatus_Out1;
-                        MuxPhaseError_LT50R = diag.MuxPhaseError_LT50R_Out1;
-                        MuxPhaseError_GT50R = diag.MuxPhaseError_GT50R_Out1;
+                        MuxStatus = diag.MuxStatus_Out3;
+                        MuxPhaseError_LT50R = diag.MuxPhaseError_LT50R_Out3;
+                        MuxPhaseError_GT50R = diag.MuxPhaseError_GT50R_Out3;
                     }
                 }
 
@@ -1702,9 +1702,9 @@ namespace NORTAVIO.Core
 
                     public Mux4(FedmIscReaderDiagnostic diag)
                     {
-                        muxStatus = diag.MuxStatus_Out1;
-                        muxPhaseError_LT50R = diag.MuxPhaseError_LT50R_Out1;
-                        muxPhaseError_GT50R = diag.MuxPhaseError_GT50R_Out1;
+                        muxStatus = diag.MuxStatus_Out4;
+                        muxPhaseError_LT50R = diag.MuxPhaseError_LT50R_Out4;
+                        muxPhaseError_GT50R = diag.MuxPhaseError_GT50R_Out4;
                     }
                 }
             } // class ExtMuxOutStatus

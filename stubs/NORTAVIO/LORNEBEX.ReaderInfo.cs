@@ -44,6 +44,8 @@ namespace LORNEBEX
     {
         public byte ConfigParaChangeStatus, FlagsA, FlagsB, MuxPhaseError_GT50R_Out1, MuxPhaseError_LT50R_Out1, MuxStatusCh1, MuxStatusCh2, MuxStatusCh3;
         public byte MuxStatusCh4, MuxStatusCh5, MuxStatusCh6, MuxStatusCh7, MuxStatusCh8, MuxStatus_Out1, intErrorA, intErrorB;
+        public byte MuxStatus_Out2, MuxPhaseError_LT50R_Out2, MuxPhaseError_GT50R_Out2, MuxStatus_Out3, MuxPhaseError_LT50R_Out3, MuxPhaseError_GT50R_Out3;
+        public byte MuxStatus_Out4, MuxPhaseError_LT50R_Out4, MuxPhaseError_GT50R_Out4;
         public bool bIsMode0x01Read, bIsMode0x03Read, bIsMode0x04Read, bIsMode0x05Read, bIsMode0x20Read, bIsMode0x21Read;
         public string sFirmwareStatus;
 
