@@ -248,7 +248,7 @@ namespace NORTAVIO.Core
 
                 try
                 {
-                    ReaderAuthentication(authentType, authentKey);
+                    m_Reader.ReaderAuthentication(authentType, authentKey);
                     m_Reader.ReadReaderInfo();
                 }
                 catch (FedmException ex)
