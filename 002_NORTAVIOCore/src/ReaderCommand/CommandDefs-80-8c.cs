@@ -193,7 +193,7 @@ namespace NORTAVIO.Core.ReaderCommand
             public const string MODE = "03 10 01 18 01 00 00";
             public const string CFG_N = "03 10 01 19 01 00 00";
             public const string BLOCK_SIZE = "03 10 01 20 01 00 00";
-            public const string CFG_ADDRESS = " 03 10 64 00 02 00 00 ";
+            public const string CFG_ADDRESS = "03 10 64 00 02 00 00";
 
             /// <summary>
             /// Only LOCATION is listed here, while _0x8A.Req.Mode and _0x8C.Req.Mode also list ALL.
