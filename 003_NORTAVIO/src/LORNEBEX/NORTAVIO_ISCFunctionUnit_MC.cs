@@ -55,6 +55,7 @@ namespace LORNEBEX
             pData = UnsafeNativeMethods.AllocNativeMemory((System.UInt32)(iDataBufLen));
             if (pData == null)
             {
+                Marshal.FreeHGlobal(mtspId);
                 data = null;
                 r = -119;
                 return r;
