@@ -18,7 +18,7 @@ internal unsafe partial class Module1
 
         if (shouldInit == true)
         {
-            IntPtr tempExitList = Marshal.AllocHGlobal(128);
+            IntPtr tempExitList = Marshal.AllocHGlobal(32 * IntPtr.Size);
             ExitListBegin = (delegate*<void>*)EncodePointer(tempExitList.ToPointer());
             ExitListEnd = ExitListBegin;
             ExitListSize = 32;
@@ -42,7 +42,7 @@ internal unsafe partial class Module1
 
         if (fShouldExec == true)
         {
-            IntPtr tempExitList = Marshal.AllocHGlobal(128);
+            IntPtr tempExitList = Marshal.AllocHGlobal(32 * IntPtr.Size);
             __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(tempExitList.ToPointer());
             __onexitend_app_domain = __onexitbegin_app_domain;
             __exit_list_size_app_domain = 32;
