@@ -49,6 +49,7 @@ namespace NORTAVIO.Core
             if (m_pUpdModule != null)
             {
                 r = m_pUpdModule;
+                m_pUpdModule = null;
                 if (r != null)
                 {
                     UnsafeNativeMethods.DisposeFwUpdateModule(r, 1u);
