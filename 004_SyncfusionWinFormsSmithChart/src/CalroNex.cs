@@ -277,6 +277,19 @@ namespace Syncfusion.WinForms.SmithChart
                 {
                     this.OnSeriesPropertyChanged(this.series, value);
                     this.series = value;
+                    if (this.VisibleSeries != null)
+                    {
+                        this.VisibleSeries.Clear();
+                        if (value != null)
+                        {
+                            foreach (ChartSeries item in value)
+                            {
+                                this.VisibleSeries.Add(item);
+                            }
+                        }
+
+                        this.RefreshArea();
+                    }
                 }
             }
         }
@@ -740,7 +753,6 @@ namespace Syncfusion.WinForms.SmithChart
         [SuppressMessage("StyleCop.CSharp.DocumentationRules", "SA1603:DocumentationMustContainValidXml", Justification = "Reviewed.")]
         public void SaveImage(string fileName = null)
         {
-            this.isSaveBitmapImage = true;
             string defaultFileName = "SmithChartImage.png";
             if (fileName != null)
             {
@@ -751,7 +763,7 @@ namespace Syncfusion.WinForms.SmithChart
 
                     if (Directory.Exists(targetFolder))
                     {
-                        if (fileName.Contains("."))
+                        if (fileName.Substring(lastIndexOfDirectorySeparator + 1).Contains("."))
                         {
                             fileName = this.ValidateImageExtension(fileName);
                         }
@@ -791,8 +803,15 @@ namespace Syncfusion.WinForms.SmithChart
                 File.Delete(fileName);
             }
 
-            this.SaveBitmapImage(fileName);
-            this.isSaveBitmapImage = false;
+            this.isSaveBitmapImage = true;
+            try
+            {
+                this.SaveBitmapImage(fileName);
+            }
+            finally
+            {
+                this.isSaveBitmapImage = false;
+            }
         }
 
          /// <summary>
@@ -1233,9 +1252,12 @@ namespace Syncfusion.WinForms.SmithChart
             stringFormat.Alignment = this.RightToLeft == RightToLeft.Yes ? this.InternalTitleAlignment : this.TitleAlignment;
             stringFormat.LineAlignment = StringAlignment.Center;
             using (var pen = new Pen(ForeColor))
+            using (var brush = pen.Brush)
             {
-                g.DrawString(Text, Font, pen.Brush, ChartTitleRect, stringFormat);
+                g.DrawString(Text, Font, brush, ChartTitleRect, stringFormat);
             }
+
+            stringFormat.Dispose();
         }
 
         /// <summary>
@@ -1244,12 +1266,15 @@ namespace Syncfusion.WinForms.SmithChart
         /// <param name="g">A graphics context of the smith chart.</param>
         private void DrawChartArea(Graphics g)
         {
+            using (var brush = new SolidBrush(ChartAreaBackColor))
+            {
+                g.FillRectangle(brush, ChartAreaRect);
+            }
+
             using (var pen = new Pen(ChartAreaBorderColor, ChartAreaBorderWidth))
             {
                 g.DrawRectangle(pen, ChartAreaRect.Left, ChartAreaRect.Top, ChartAreaRect.Width, ChartAreaRect.Height);
             }
-
-            g.FillRectangle(new SolidBrush(ChartAreaBackColor), ChartAreaRect);
         }
 
         /// <summary>
@@ -1487,16 +1512,17 @@ namespace Syncfusion.WinForms.SmithChart
             if (!string.IsNullOrEmpty(this.Text))
             {
                 offsetTitle = 10;
-                Label label = new Label();
-                label.Text = this.Text;
-                titleSize = g.MeasureString(label.Text, this.Font);
+                using (Label label = new Label())
+                {
+                    label.Text = this.Text;
+                    titleSize = g.MeasureString(label.Text, this.Font);
+                }
+
                 titleHeight = titleSize.Height + 2 * offsetTitle;
             }
 
-            var workingArea = Screen.PrimaryScreen.WorkingArea;
-
             /* Collect original size of SmithChart */
-            this.ControlRect = new RectangleF(workingArea.Left, Screen.PrimaryScreen.WorkingArea.Top, size.Width, size.Height);
+            this.ControlRect = new RectangleF(0, 0, size.Width, size.Height);
 
             /* Calculated Title Region */
             RectangleF titleRect = new RectangleF(this.ControlRect.Left, this.ControlRect.Top, this.ControlRect.Width, titleHeight);
@@ -1578,7 +1604,9 @@ namespace Syncfusion.WinForms.SmithChart
             while (this.Legend.LegendLayout.Controls.Count > VisibleSeries.Count)
             {
                 int index = this.legend.LegendLayout.Controls.Count - 1;
+                var removed = this.Legend.LegendLayout.Controls[index];
                 this.Legend.LegendLayout.Controls.RemoveAt(index);
+                removed.Dispose();
             }
 
             foreach (ChartSeries serie in this.VisibleSeries)
@@ -1704,13 +1732,13 @@ namespace Syncfusion.WinForms.SmithChart
 
                 if ((x + width) > (displayArea.X + displayArea.Width))
                 {
-                    point.X = displayArea.X + displayArea.Width - (displayArea.Width + radius);
+                    point.X = displayArea.X + displayArea.Width - (width + radius);
                     point.NewConnectorFlag = true;
                 }
 
                 if ((y + height) > (displayArea.Y + displayArea.Height))
                 {
-                    point.Y = displayArea.Y + displayArea.Height - (displayArea.Height + radius);
+                    point.Y = displayArea.Y + displayArea.Height - (height + radius);
                     point.NewConnectorFlag = true;
                 }
 
@@ -1851,7 +1879,7 @@ namespace Syncfusion.WinForms.SmithChart
         /// <param name="fileName">Image file name</param>
         private void SaveBitmapImage(string fileName)
         {
-            string imageFormat = fileName.Substring(fileName.LastIndexOf("."));
+            string imageFormat = fileName.Substring(fileName.LastIndexOf(".")).ToLower();
             switch (imageFormat)
             {
                 case ".bmp":
@@ -1905,8 +1933,11 @@ namespace Syncfusion.WinForms.SmithChart
                     Rectangle rect = new Rectangle(0, 0, width, height);
                     Metafile metafile = new Metafile(fileName, hdc, rect, MetafileFrameUnit.Pixel, EmfType.EmfOnly);
                     g.ReleaseHdc(hdc);
-                    g = Graphics.FromImage(metafile);
-                    g.CopyFromScreen(pt, new Point(0, 0), new Size(width, height));
+                    using (Graphics metafileGraphics = Graphics.FromImage(metafile))
+                    {
+                        metafileGraphics.CopyFromScreen(pt, new Point(0, 0), new Size(width, height));
+                    }
+
                     metafile.Dispose();
                 }
             }
