@@ -50,8 +50,8 @@ namespace Syncfusion.WinForms.SmithChart
             get
             {
                 System.Drawing.Rectangle itemBounds = (this.chart.Legend.LegendControl.Controls[0] as FlowLayoutPanel).Controls[index].Bounds;
-                System.Drawing.Rectangle itemScreenBounds = (this.chart.Legend.LegendControl.Controls[0] as FlowLayoutPanel).Controls[index].RectangleToScreen(itemBounds);
-                return this.chart.RectangleToScreen(itemScreenBounds);
+                System.Drawing.Rectangle itemScreenBounds = (this.chart.Legend.LegendControl.Controls[0] as FlowLayoutPanel).RectangleToScreen(itemBounds);
+                return itemScreenBounds;
             }
         }
     }
