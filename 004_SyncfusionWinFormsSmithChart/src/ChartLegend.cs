@@ -56,6 +56,7 @@ namespace Syncfusion.WinForms.SmithChart
             LegendControl = new LegendControl { Legend = this };
             LegendControl.Controls.Add(LegendLayout);
             style = new LegendStyle(new SmithChartStyleInfoIdentity(chart));
+            InternalLegendAlignment = StringAlignment.Center;
            
         }
 
