@@ -469,7 +469,7 @@ namespace Syncfusion.WinForms.SmithChart
 		/// Gets or sets the marker type
 		/// </summary>
 		[Description("Specifies the type of data marker.")]
-		[DefaultValue(typeof(MarkerType), "White")]
+		[DefaultValue(default(MarkerType))]
 		public MarkerType MarkerType
 		{
 			get
@@ -663,7 +663,7 @@ namespace Syncfusion.WinForms.SmithChart
 					}
 				}
 			}
-			else if (this.DataSource != null && !string.IsNullOrEmpty(this.ResistanceMember) && !string.IsNullOrEmpty(this.ReactanceMember))
+			else if (this.DataSource is IEnumerable && !string.IsNullOrEmpty(this.ResistanceMember) && !string.IsNullOrEmpty(this.ReactanceMember))
 			{
 				var source = (this.DataSource as IEnumerable).GetEnumerator();
 				if (source.MoveNext())
@@ -738,14 +738,16 @@ namespace Syncfusion.WinForms.SmithChart
 			for (int j = 0; j < this.PointsRegion.Count; j++)
 			{
 				Color markerInteriorColor = this.MarkerBackColor != Color.Empty ? this.MarkerBackColor : Utils.GetSegmentColor(this, j);
-				SolidBrush markerInterior = new SolidBrush(markerInteriorColor);
-				Color stroke = this.MarkerBorderColor != Color.Empty ? this.MarkerBorderColor : Utils.GetSegmentColor(this, j);
+				using (SolidBrush markerInterior = new SolidBrush(markerInteriorColor))
+				{
+					Color stroke = this.MarkerBorderColor != Color.Empty ? this.MarkerBorderColor : Utils.GetSegmentColor(this, j);
 
-				PointF startPointF = this.PointsRegion[j].Point;
+					PointF startPointF = this.PointsRegion[j].Point;
 
-				RectangleF marker = new RectangleF(startPointF.X - (pw / 2), startPointF.Y - (ph / 2), pw, ph);
+					RectangleF marker = new RectangleF(startPointF.X - (pw / 2), startPointF.Y - (ph / 2), pw, ph);
 
-				this.DrawMarker(g, marker, stroke, markerInterior, startPointF);
+					this.DrawMarker(g, marker, stroke, markerInterior, startPointF);
+				}
 			}
 		}
 
@@ -877,17 +879,20 @@ namespace Syncfusion.WinForms.SmithChart
             {
                 IEnumerable sourceList = this.ActualData;
                 var tempActualData = this.ActualData.ToList();
+                var used = new bool[this.ResistanceValues.Count];
                 foreach (object point in sourceList)
                 {
                     var temppoint = point;
                     temppoint = Utils.ReflectedObject(temppoint, this.ResistanceMember);
+                    var tempY = Utils.ReflectedObject(point, this.ReactanceMember);
                     var xValues = this.ResistanceValues;
                     for (int i = 0; i < xValues.Count; ++i)
                     {
                         if (temppoint != null)
                         {
-                            if (xValues[i].Equals(temppoint))
+                            if (!used[i] && xValues[i].Equals(Math.Abs(Convert.ToDouble(temppoint))) && this.ReactanceValues[i].Equals(Convert.ToDouble(tempY)))
                             {
+                                used[i] = true;
                                 tempActualData.RemoveAt(i);
                                 tempActualData.Insert(i, point);
                                 break;
@@ -910,8 +915,8 @@ namespace Syncfusion.WinForms.SmithChart
 		/// <param name="point">point of the shape</param>
 		private void DrawMarker(Graphics g, RectangleF rect, Color stroke, SolidBrush markerInterior, PointF point)
 		{
-			float height = this.MarkerHeight;
-			float width = this.MarkerWidth;
+			float height = rect.Height;
+			float width = rect.Width;
 			int strokeWidth = 3;
 			var index = this.MarkerType;
 			switch (index)
