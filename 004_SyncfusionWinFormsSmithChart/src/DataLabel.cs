@@ -42,11 +42,17 @@ namespace Syncfusion.WinForms.SmithChart
         private Font font = new Font("Segoe UI", 10);
 
         /// <summary>
+        /// The default font created by this instance.
+        /// </summary>
+        private Font defaultFont;
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="DataLabel"/> class.
         /// </summary>
         public DataLabel()
         {
             this.LabelRegions = new List<DataLabelRegion>();
+            this.defaultFont = this.font;
         }
 
         /// <summary>
@@ -207,6 +213,11 @@ namespace Syncfusion.WinForms.SmithChart
 
             var length = region.Count;
 
+            foreach (var labelRegion in this.LabelRegions)
+            {
+                labelRegion.Label.Dispose();
+            }
+
             this.LabelRegions.Clear();
 
             float y, x;
@@ -278,19 +289,28 @@ namespace Syncfusion.WinForms.SmithChart
                     {
                         using (GraphicsPath path = DataLabel.CreateRoundRect(rect, radius))
                         {
+                            using (SolidBrush brush = new SolidBrush(backcolor))
+                            {
+                                g.FillPath(brush, path);
+                            }
+
                             g.DrawPath(p, path);
-                            g.FillPath(new SolidBrush(backcolor), path);
                         }
                     }
 
-                    StringFormat format = new StringFormat(StringFormatFlags.NoClip);
-                    format.Alignment = StringAlignment.Center;
-                    format.LineAlignment = StringAlignment.Center;
-                    using (Pen p = new Pen(foreColor))
+                    using (StringFormat format = new StringFormat(StringFormatFlags.NoClip))
                     {
-                        g.DrawString(this.LabelRegions[i].Label.Text, this.LabelFont, p.Brush, rect, format);
+                        format.Alignment = StringAlignment.Center;
+                        format.LineAlignment = StringAlignment.Center;
+                        using (Pen p = new Pen(foreColor))
+                        using (Brush b = p.Brush)
+                        {
+                            g.DrawString(this.LabelRegions[i].Label.Text, this.LabelFont, b, rect, format);
+                        }
                     }
                 }
+
+                foreColor.Dispose();
             }
         }
 
@@ -426,11 +446,13 @@ namespace Syncfusion.WinForms.SmithChart
         {
             if (disposing)
             {
-                if (this.font != null)
+                if (this.defaultFont != null)
                 {
-                    this.font.Dispose();
-                    this.font = null;
+                    this.defaultFont.Dispose();
+                    this.defaultFont = null;
                 }
+
+                this.font = null;
             }
         }
         #endregion //private methods
