@@ -120,10 +120,10 @@ namespace Syncfusion.WinForms.SmithChart
                         this.RemoveIntersectLabels();
                     }
 
-                    var pen = new Pen(currentRegion.Label.ForeColor);
+                    var pen = new SolidBrush(currentRegion.Label.ForeColor);
                     try
                     {
-                        g.DrawString(currentRegion.Label.Text, currentRegion.Label.Font, pen.Brush, currentRegion.Left, currentRegion.Top);
+                        g.DrawString(currentRegion.Label.Text, currentRegion.Label.Font, pen, currentRegion.Left, currentRegion.Top);
                     }
                     finally
                     {
