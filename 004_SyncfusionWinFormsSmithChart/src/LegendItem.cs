@@ -130,7 +130,10 @@ namespace Syncfusion.WinForms.SmithChart
 
             int padding = 6;
 
-            labelSize = CreateGraphics().MeasureString(Label, Legend.LabelFont).ToSize();
+            using (Graphics graphics = CreateGraphics())
+            {
+                labelSize = graphics.MeasureString(Label, Legend.LabelFont).ToSize();
+            }
             var symbolWidth = Legend.IconWidth;
             size.Width = labelSize.Width + (int)DpiAware.LogicalToDeviceUnits(symbolWidth + padding);
             size.Height = Math.Max(labelSize.Height, Legend.IconHeight);
@@ -237,12 +240,15 @@ namespace Syncfusion.WinForms.SmithChart
                 x = iconPadding;
             }
 
-            e.Graphics.DrawString(
-            Label,
-            Legend.LabelFont,
-            new SolidBrush(labelForeColor),
-            labelTextX,
-            y);
+            using (SolidBrush labelBrush = new SolidBrush(labelForeColor))
+            {
+                e.Graphics.DrawString(
+                Label,
+                Legend.LabelFont,
+                labelBrush,
+                labelTextX,
+                y);
+            }
             symbolRect = new Rectangle(x, symbolY, Legend.IconWidth, Legend.IconHeight);
             symbolRect.Size = Utils.GetDpiSize(new SizeF(Legend.IconWidth, Legend.IconHeight)).ToSize();
             this.LegendSymbol.DrawLegendIcon(this, symbolRect, e.Graphics);
