@@ -86,6 +86,7 @@ namespace Syncfusion.WinForms.SmithChart
             foreach (LegendItem control in list)
             {
                 this.Controls.Remove(control);
+                control.Dispose();
             }
         }
 
@@ -95,8 +96,9 @@ namespace Syncfusion.WinForms.SmithChart
         /// <param name="chartSeries">The chart series.</param>
         internal void AddSeriesLegendItems(ChartSeries chartSeries)
         {
+            int count = this.Controls.Count;
             CreateLegendItems(chartSeries);
-            if (this.Controls.Count > 0)
+            if (this.Controls.Count > count)
             {
                 this.Controls.SetChildIndex(this.Controls[this.Controls.Count - 1], Legend.Chart.VisibleSeries.IndexOf(chartSeries));
             }
