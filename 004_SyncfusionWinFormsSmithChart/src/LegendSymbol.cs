@@ -112,6 +112,7 @@ namespace Syncfusion.WinForms.SmithChart
                     }
 
                     g.FillPath(brush, path);
+                    path.Dispose();
                     break;
                 case SmithChartLegendIconType.Rectangle:
                     using (Pen pen = new Pen(fillColor, lineWidth))
@@ -136,6 +137,8 @@ namespace Syncfusion.WinForms.SmithChart
                 case SmithChartLegendIconType.Custom:
                     break;
             }
+
+            brush.Dispose();
         }
 
         #endregion
