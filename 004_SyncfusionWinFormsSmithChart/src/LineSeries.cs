@@ -29,7 +29,7 @@ namespace Syncfusion.WinForms.SmithChart
 		{
 			get
 			{
-				return (int)DpiAware.LogicalToDeviceUnits(this.strokeWidth);
+				return this.strokeWidth;
 			}
 
 			set
@@ -97,7 +97,7 @@ namespace Syncfusion.WinForms.SmithChart
 
 			Color lineColor = Utils.GetSegmentColor(this, this.SmithChart.VisibleSeries.IndexOf(this));
 
-			using (Pen p = new Pen(lineColor, this.StrokeWidth))
+			using (Pen p = new Pen(lineColor, (int)DpiAware.LogicalToDeviceUnits(this.StrokeWidth)))
 			{
 				if (points.Length > 1)
 				{
