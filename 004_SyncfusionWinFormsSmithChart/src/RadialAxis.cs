@@ -119,7 +119,8 @@ namespace Syncfusion.WinForms.SmithChart
                 Pen p = new Pen(region.Label.ForeColor);
                 // draw the axis labels
                 using (p)
-                    g.DrawString(region.Label.Text, region.Label.Font, p.Brush, region.Left, region.Top);
+                using (Brush b = p.Brush)
+                    g.DrawString(region.Label.Text, region.Label.Font, b, region.Left, region.Top);
             }
         }
         /// <summary>
