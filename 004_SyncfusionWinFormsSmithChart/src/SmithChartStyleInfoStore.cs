@@ -135,7 +135,7 @@ namespace Syncfusion.WinForms.SmithChart
         /// <summary>
         /// Defines the <see cref="AxisLineWidthProperty"/>.
         /// </summary>
-        public static readonly StyleInfoProperty AxisLineWidthProperty = GetStaticData().CreateStyleInfoProperty(typeof(System.Drawing.Drawing2D.DashStyle), "AxisLineWidth");       
+        public static readonly StyleInfoProperty AxisLineWidthProperty = GetStaticData().CreateStyleInfoProperty(typeof(float), "AxisLineWidth");       
         
         /// <summary>
         /// Defines the <see cref="HorizontalAxisStyleProperty"/>.
