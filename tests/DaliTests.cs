@@ -136,6 +136,10 @@ public class DaliTests : IDisposable
         string sent = string.Join(" ", Log.Substring(start).Split('\n').Select(l => l.Split(' ')[0]));
         Assert.Equal("a01 c160 c005 c006 c005 c006 c005 c006 c005 c006 d100", sent.Trim());
         Assert.Equal(100, Query("a01#c160"));
+        List.Items.Add("05_Device");   // a gear gone from the bus since the scan
+        List.SelectedItem = "05_Device";
+        Click("btn_DALI_Test_Device_Click");
+        Assert.True(App.Get<Button>(f, "btn_DALI_Scan").Enabled);
     }
 
     [Fact]
@@ -223,6 +227,12 @@ public class DaliTests : IDisposable
         Click("btn_DALI_DTR0_RESET_Click");
         Click("btn_DALI_DTR0_LoadData_Click");
         Assert.Equal(new decimal[] { 254, 1 }, new[] { Num("numericUpDown_DALI_DTR0_MAX_LEVEL"), Num("numericUpDown_DALI_DTR0_MIN_LEVEL") });
+        List.SelectedItem = "ALL_DEVICES";
+        App.Set(f, "str_DALI_Device_Selected", "ALL_DEVICES");
+        Num("numericUpDown_DALI_DTR0_MAX_LEVEL", 77);
+        Assert.Contains(Click("btn_DALI_DTR0_LoadData_Click"), s => s.Contains("not ALL_DEVICES"));
+        Assert.Equal(77, Num("numericUpDown_DALI_DTR0_MAX_LEVEL"));
+        Assert.DoesNotContain("aALL_DEVICES", Log);
     }
 
     [Fact]

@@ -252,6 +252,9 @@ public class NfcTests
         App.Click(f, "btn_NFC_Reset_Count_device_Click");
         Assert.Equal("0", C<TextBox>(f, "txt_NFC_Count_Device").Text);
         Assert.Empty(rows);
+        // a tag that failed, written again after another tag, is no duplicate
+        foreach (var (error, tag) in new[] { (true, Philips), (false, Tci), (false, Philips) }) App.Call(f, "Check_Tag_Error_Count", error, tag, "", "", "");
+        Assert.Equal(new[] { false, false, false }, rows.Select(r => (bool)r["Duplicate"]));
         f.Dispose();
     }
 
@@ -322,6 +325,10 @@ public class NfcTests
         (code, output) = App.Run(none, Library, "1", log);
         Assert.Equal(9, code);
         Assert.Contains("9 No devices checked in the signal field", output);
+
+        (code, output) = App.Run(tags, Library, "1");   // no log path
+        Assert.Equal(0, code);
+        Assert.Contains("0 Write OK " + Tci, output);
 
         (code, output) = App.Run(tags, "/nonexistent.xml", "1", log);
         Assert.Equal(-1 & 0xFF, code & 0xFF);

@@ -118,6 +118,10 @@ public class SmithChartTests
             Assert.Contains(Enumerable.Range(0, image.Width), x => image.GetPixel(x, image.Height / 2) != corner);
         }
         File.Delete(file);
+        file = Path.ChangeExtension(file, ".BMP");   // the extension picks the format, in any case
+        chart.SaveImage(file);
+        Assert.Equal(new byte[] { (byte)'B', (byte)'M' }, File.ReadAllBytes(file).Take(2));
+        File.Delete(file);
         Close(chart);
     }
 
