@@ -4,12 +4,12 @@
 Run by socat (see start_dali.sh) with its stdin/stdout joined to a pseudo-terminal that
 Lettore_NFC opens as a serial port. It reads ASCII command lines (ending in LF and/or CR)
 and answers the way Form1 waits for it; every answer line is preceded by "\\n\\r" (the
-programmer's line separator, Form1.15.cs splits the list on it):
+programmer's line separator, Form1.DaliSend.cs splits the list on it):
   help          short help text containing "ver. 2.8"
   Res!          restart of the programmer -> ANS_START_SHELL (forgets the scanned list)
   scan          asks every short address 0-63 "present?" -> one line per gear, ANS_SCAN_END
   list          ANS_LIST_START, "ADDR NN;DTt;LEVEL l" per gear found, ANS_LIST_END
-                (Form1.15.cs splits each line on ';' and takes the last 2 chars of field 0)
+                (Form1.DaliSend.cs splits each line on ';' and takes the last 2 chars of field 0)
   rnd00 / rndff commission all gears / gears without short address -> ADDR_END
   aNN / aff     address the next commands to short address NN (decimal) / broadcast
   valNNN        data byte for the next special command (c257 DTR0, c273 DTR1, ...)
@@ -50,7 +50,7 @@ class Gear:
         self.actual = self.power_on
         # memory bank 0 (identification) and banks 49-55: the driver's NFC memory seen through DALI
         # (byte address A = bank 49 + A / 128, location 2 + A % 128, as Form1.NFC.cs reads it), with
-        # the device header of Form1.NFC.cs. The identify sequence of Form1.16.cs reads bank 49
+        # the device header of Form1.NFC.cs. The identify sequence of Form1.DaliSelectDevice.cs reads bank 49
         # location 25 (product code byte 8): a letter -> "NFC_TCI", NUL -> "NFC_Philips".
         kind = "TCI1050NFC" if index % 2 == 0 else "PHL105"
         image = bytearray(7 * 128)
