@@ -1,7 +1,7 @@
 /* Stands in for the native reader protocol library "feisc" that NORTAVIO.Core calls by P/Invoke
    (ReaderModule.SetOutput -> FEISC_0x72_SetOutput, ILogGroup.EnableLogging -> FEISC_SetReaderPara).
    The reader behind it is the simulated one of stubs/NORTAVIO, so the calls check their arguments
-   and answer status 0. Built into libfeisc.so by 002_NORTAVIOCore/NORTAVIO.Core.csproj. */
+   and answer status 0. Built into libfeisc.so by NORTAVIO.Core/NORTAVIO.Core.csproj. */
 #include <stddef.h>
 
 #define FEISC_UNKNOWN_PARAMETER   (-4050)
