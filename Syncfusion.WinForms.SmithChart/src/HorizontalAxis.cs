@@ -120,16 +120,16 @@ namespace Syncfusion.WinForms.SmithChart
                         this.RemoveIntersectLabels();
                     }
 
-                    var pen = new SolidBrush(currentRegion.Label.ForeColor);
+                    var brush = new SolidBrush(currentRegion.Label.ForeColor);
                     try
                     {
-                        g.DrawString(currentRegion.Label.Text, currentRegion.Label.Font, pen, currentRegion.Left, currentRegion.Top);
+                        g.DrawString(currentRegion.Label.Text, currentRegion.Label.Font, brush, currentRegion.Left, currentRegion.Top);
                     }
                     finally
                     {
-                        if (pen != null)
+                        if (brush != null)
                         {
-                            ((IDisposable)pen).Dispose();
+                            brush.Dispose();
                         }
                     }
                 }
@@ -177,7 +177,7 @@ namespace Syncfusion.WinForms.SmithChart
                 {
                     if (pen != null)
                     {
-                        ((IDisposable)pen).Dispose();
+                        pen.Dispose();
                     }
                 }
             }
@@ -219,7 +219,7 @@ namespace Syncfusion.WinForms.SmithChart
                 {
                     if (pen != null)
                     {
-                        ((IDisposable)pen).Dispose();
+                        pen.Dispose();
                     }
                 }
             }
@@ -246,7 +246,7 @@ namespace Syncfusion.WinForms.SmithChart
             {
                 if (pen != null)
                 {
-                    ((IDisposable)pen).Dispose();
+                    pen.Dispose();
                 }
             }
         }
