@@ -115,7 +115,6 @@ namespace Lettore_NFC
                         this.DS_Config_Save.WriteXml(m_streamWriter);
                         System.Windows.Forms.Application.DoEvents();
                         m_streamWriter.Close();
-                        m_streamWriter.Dispose();
                     }
                     System.Windows.Forms.Application.DoEvents();
                     System.IO.FileInfo file = new System.IO.FileInfo(saveFileDialog1.FileName); 
@@ -167,7 +166,6 @@ namespace Lettore_NFC
                         this.DS_Config_Load.ReadXml(m_streamReader);
                         System.Windows.Forms.Application.DoEvents();
                         m_streamReader.Close();
-                        m_streamReader.Dispose();
                     }
                     System.IO.FileInfo f = new System.IO.FileInfo(this.openFileDialog1.FileName);
                     Program.str_Initial_Directory = f.DirectoryName;
@@ -222,7 +220,6 @@ namespace Lettore_NFC
                         this.DS_Config_Load.ReadXml(m_streamReader);
                         System.Windows.Forms.Application.DoEvents();
                         m_streamReader.Close();
-                        m_streamReader.Dispose();
                     }
                     System.Windows.Forms.Application.DoEvents();
                     MessageBox.Show("Configuration data loaded correctly", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -259,7 +256,6 @@ namespace Lettore_NFC
                             this.DS_Config_Load.ReadXml(m_streamReader);
                             System.Windows.Forms.Application.DoEvents();
                             m_streamReader.Close();
-                            m_streamReader.Dispose();
                         }
                         System.IO.FileInfo file_Info = new System.IO.FileInfo(str_Config_file);
                         Program.str_Initial_Directory = file_Info.DirectoryName;

@@ -346,7 +346,6 @@ namespace Lettore_NFC
                         {
                             fs.Write(dr, 0, dr.Length);
                             fs.Close();
-                            fs.Dispose();
                         }
                         newFile.ToString();
                         Application.DoEvents();
