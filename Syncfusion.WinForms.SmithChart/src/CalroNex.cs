@@ -1512,11 +1512,7 @@ namespace Syncfusion.WinForms.SmithChart
             if (!string.IsNullOrEmpty(this.Text))
             {
                 offsetTitle = 10;
-                using (Label label = new Label())
-                {
-                    label.Text = this.Text;
-                    titleSize = g.MeasureString(label.Text, this.Font);
-                }
+                titleSize = g.MeasureString(this.Text, this.Font);
 
                 titleHeight = titleSize.Height + 2 * offsetTitle;
             }
