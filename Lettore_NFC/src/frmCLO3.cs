@@ -156,12 +156,12 @@ namespace Lettore_NFC
 						chartControl1.Dock = System.Windows.Forms.DockStyle.Fill;
 						chartControl1.Series.Clear();
 						
-						chartControl1.Series[0].Type = (ChartSeriesType)Enum.Parse(typeof(ChartSeriesType), "Line", true);
 			
 						
 						chartControl1.Refresh();
 						
 						InitializeChartData();
+						chartControl1.Series[0].Type = (ChartSeriesType)Enum.Parse(typeof(ChartSeriesType), "Line", true);
 						ApplyChartStyles(chartControl1);
 						chartControl1.Refresh();
 						this.SetTableDatasource();
