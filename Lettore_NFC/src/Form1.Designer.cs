@@ -497,7 +497,7 @@ namespace Lettore_NFC
             {
                 decimal asd;
 
-                asd = (numericUpDown_CLO_Perc_20_TCI_bis.Value / 100) * numericUpDown_CLO_Perc_20_TCI.Value;
+                asd = numericUpDown_CLO_Perc_20_TCI.Value;
                 if (asd < numericUpDown_CLO_Perc_20_TCI.Minimum)
                 {
                     asd = numericUpDown_CLO_Perc_20_TCI.Minimum;
