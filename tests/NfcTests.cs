@@ -330,6 +330,11 @@ public class NfcTests
         Assert.Equal(0, code);
         Assert.Contains("0 Write OK " + Tci, output);
 
+        (code, output) = App.Run(tags, Library, "99", log);   // no reader with that id: no other reader is taken
+        Assert.Equal(10, code);
+        Assert.Contains("7 no reader NFC", output);
+        Assert.DoesNotContain("Write OK", output);
+
         (code, output) = App.Run(tags, "/nonexistent.xml", "1", log);
         Assert.Equal(-1 & 0xFF, code & 0xFF);
         Assert.Contains("-1 load error", output);

@@ -169,6 +169,8 @@ public class OptionsTests
             App.Get<NumericUpDown>(f, $"numericUpDown_CLO_Time_{i:00}_TCI").Value = 1000 * i;
             App.Get<NumericUpDown>(f, $"numericUpDown_CLO_Perc_{i:00}_TCI").Value = 100 + i;
         }
+        App.Get<NumericUpDown>(f, "numericUpDown_CLO_Perc_20_TCI_bis").Value = 50;    // the reference row stays 100 % of itself
+        Assert.Equal(120, App.Get<NumericUpDown>(f, "numericUpDown_CLO_Perc_20_TCI").Value);
         WithDialog<frmCLO3>(() => App.Click(f, "btn_CLO_Chart_Click"), d =>
         {
             var ser = App.Get<Syncfusion.Windows.Forms.Chart.ChartControl>(d, "chartControl1").Series[0];

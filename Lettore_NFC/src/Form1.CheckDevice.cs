@@ -97,7 +97,7 @@ namespace Lettore_NFC
 									                Reader.IPort.ConnectUSB(0);  // usb
                         				}
 
-						    if (!Reader.IPort.IsConnected())
+						    if (!Reader.IPort.IsConnected() && Main_Args.Length < 2)
 						    {
 						        Reader.IPort.ConnectUSB(0);  // usb
 						    }
@@ -341,7 +341,7 @@ namespace Lettore_NFC
 												Reader.IPort.ConnectUSB(0);  // usb
 											}
 
-										if (Reader.IPort.IsConnected() == false)
+										if (Reader.IPort.IsConnected() == false && Main_Args.Length < 2)
 										{
 											Reader.IPort.ConnectUSB(0);  // usb
 										}

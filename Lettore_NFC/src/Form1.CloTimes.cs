@@ -777,7 +777,7 @@ namespace Lettore_NFC
                             Reader.IPort.ConnectUSB(0);
                         }
 
-                        if (!Reader.IPort.IsConnected())
+                        if (!Reader.IPort.IsConnected() && Main_Args.Length < 2)
                         {
                             //ultimo tentativo
                             //connessione a tentativi CON SELEZIONE DISPOSITIVO - TCP/IP oppure SELEZIONE DEVICE NFC

@@ -664,7 +664,7 @@ namespace Lettore_NFC
                                 this.Reader.IPort.ConnectUSB(0);
                             }
 
-                            if (!this.Reader.IPort.IsConnected())
+                            if (!this.Reader.IPort.IsConnected() && Main_Args.Length < 2)
                             {
                                 this.Reader.IPort.ConnectUSB(0);
                             }

@@ -343,7 +343,7 @@ namespace Lettore_NFC
               // Via USB
               Reader.IPort.ConnectUSB(0);
 
-            if (!Reader.IPort.IsConnected())
+            if (!Reader.IPort.IsConnected() && Main_Args.Length < 2)
               Reader.IPort.ConnectUSB(0);
           }
 

@@ -706,7 +706,7 @@ namespace Lettore_NFC
               }
               else Reader.IPort.ConnectUSB(0);
 
-              if (!Reader.IPort.IsConnected()) Reader.IPort.ConnectUSB(0);
+              if (!Reader.IPort.IsConnected() && Main_Args.Length < 2) Reader.IPort.ConnectUSB(0);
             }
 
             if (Program.str_Host_Type == "TCP") if (!Reader.IPort.IsConnected()) Reader.IPort.ConnectTCP(Program.str_Host_IP, Program.str_Host_Port);
